@@ -21,28 +21,26 @@ internal partial class Module1
 	[System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static uint __exit_list_size_app_domain;
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+	internal static unsafe void** __onexitbegin_app_domain;
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe delegate*<void>* __onexitend_app_domain;
+	internal static unsafe void** __onexitend_app_domain;
 	[System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static unsafe void* aup;
 	[System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static int auq;
-	[System.Runtime.InteropServices.DllImport("KERNEL32.dll", EntryPoint = "DecodePointer")]
 	[System.Security.SecurityCritical]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-	public static extern unsafe void* DecodePointer(void* Ptr);
+	public static unsafe partial void* DecodePointer(void* Ptr);
 	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", EntryPoint = "_encoded_null", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SecurityCritical]
 	[System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	public static extern unsafe void* _encoded_null();
-	[System.Runtime.InteropServices.DllImport("KERNEL32.dll", EntryPoint = "EncodePointer")]
 	[System.Security.SecurityCritical]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-	public static extern unsafe void* EncodePointer(void* Ptr);
+	public static unsafe partial void* EncodePointer(void* Ptr);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bTraiteDateFormatAnnee4(char* p0, char** p1, char* p2);
@@ -78,10 +76,10 @@ internal partial class Module1
 	internal static extern unsafe CZLWCompresseur* bon(CZLWCompresseur* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void boo(CTString* p0);
+	internal static unsafe partial void boo(CTString* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CTString* bop(CTString* p0);
+	internal static unsafe partial CTString* bop(CTString* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void boq(CTypeCommun* p0);
@@ -183,16 +181,16 @@ internal partial class Module1
 	internal static extern unsafe void bpv(CXError* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* bpw(CTString* p0);
+	internal static unsafe partial char* bpw(CTString* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bpx(CAccesVM* p0, char* p1, IXStream* p2, char* p3);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bpy(CTString* p0, char* p1);
+	internal static unsafe partial void bpy(CTString* p0, char* p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int bpz(CTString* p0);
+	internal static unsafe partial int bpz(CTString* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bqa(CAccesVM* p0, uint p1, uint p2);
@@ -202,10 +200,9 @@ internal partial class Module1
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CXError* bqc(CXError* p0, _stMyModuleInfo* p1);
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "??2@YAPAXI@Z", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void* @new(uint p0);
+	internal static unsafe partial void* @new(uint p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void gTermModule();
@@ -214,70 +211,69 @@ internal partial class Module1
 	internal static extern void gInitModule();
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* bqd(CTString* p0);
+	internal static unsafe partial char* bqd(CTString* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bqe(CSimpleBuffer* p0);
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "??3@YAXPAX@Z", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	internal static extern unsafe void delete(void* p0);
+	internal static unsafe partial void delete(void* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe CTypeCommun* bor(CTypeCommun* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bqf(CTypeCommun* p0, ushort p1);
+	internal static unsafe partial void bqf(CTypeCommun* p0, ushort p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe ushort bqg(CTypeCommun* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int bqh(CWLCommunArray* p0);
+	internal static unsafe partial int bqh(CWLCommunArray* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe uint bqi(CWLCommunArray* p0);
+	internal static unsafe partial uint bqi(CWLCommunArray* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int* bqj(CWLCommunArray* p0);
+	internal static unsafe partial int* bqj(CWLCommunArray* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe ushort bqk(CWLCommunArray* p0);
+	internal static unsafe partial ushort bqk(CWLCommunArray* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* bql(h* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int bqm(h* p0, sbyte* p1);
+	internal static unsafe partial int bqm(h* p0, sbyte* p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bqn(h* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe char* bqo(c* p0);
+	internal static unsafe partial char* bqo(c* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int bqp(c* p0, char* p1);
+	internal static unsafe partial int bqp(c* p0, char* p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bqq(c* p0);
-	[System.Runtime.InteropServices.DllImport("", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true, EntryPoint = "__CxxUnregisterExceptionObject")]
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true, EntryPoint = "__CxxUnregisterExceptionObject")]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
-	[System.Runtime.InteropServices.DllImport("", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true, EntryPoint = "__CxxQueryExceptionSize")]
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true, EntryPoint = "__CxxQueryExceptionSize")]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern int __CxxQueryExceptionSize();
-	[System.Runtime.InteropServices.DllImport("", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true, EntryPoint = "__CxxDetectRethrow")]
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true, EntryPoint = "__CxxDetectRethrow")]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int __CxxDetectRethrow(void* p0);
-	[System.Runtime.InteropServices.DllImport("", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true, EntryPoint = "__CxxRegisterExceptionObject")]
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true, EntryPoint = "__CxxRegisterExceptionObject")]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
-	[System.Runtime.InteropServices.DllImport("", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true, EntryPoint = "__CxxExceptionFilter")]
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true, EntryPoint = "__CxxExceptionFilter")]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
@@ -331,49 +327,49 @@ internal partial class Module1
 	internal static extern unsafe void brg(CAny* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int brh(CDateTimeBase* p0);
+	internal static unsafe partial int brh(CDateTimeBase* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int bri(CDateTimeBase* p0);
+	internal static unsafe partial int bri(CDateTimeBase* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int brj(CDateTimeBase* p0);
+	internal static unsafe partial int brj(CDateTimeBase* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int brk(CDateTimeBase* p0);
+	internal static unsafe partial int brk(CDateTimeBase* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int brl(CDateTimeBase* p0);
+	internal static unsafe partial int brl(CDateTimeBase* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int brm(CDateTimeBase* p0);
+	internal static unsafe partial int brm(CDateTimeBase* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int brn(CDateTimeBase* p0);
+	internal static unsafe partial int brn(CDateTimeBase* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int bro(CDateTimeBase* p0, int p1);
+	internal static unsafe partial int bro(CDateTimeBase* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int brp(CDateTimeBase* p0, int p1);
+	internal static unsafe partial int brp(CDateTimeBase* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int brq(CDateTimeBase* p0, int p1);
+	internal static unsafe partial int brq(CDateTimeBase* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int brr(CDateTimeBase* p0, int p1);
+	internal static unsafe partial int brr(CDateTimeBase* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int brs(CDateTimeBase* p0, int p1);
+	internal static unsafe partial int brs(CDateTimeBase* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int brt(CDateTimeBase* p0, int p1);
+	internal static unsafe partial int brt(CDateTimeBase* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int bru(CDateTimeBase* p0, int p1);
+	internal static unsafe partial int bru(CDateTimeBase* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void brv(CDateTimeBase* p0);
+	internal static unsafe partial void brv(CDateTimeBase* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void brw(CTString* p0, char* p1, char* p2, int p3);
@@ -385,7 +381,7 @@ internal partial class Module1
 	internal static extern unsafe void bry(CAny* p0, CMoney p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void brz(CXError* p0, char* p1);
+	internal static unsafe partial void brz(CXError* p0, char* p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bsa(CAny* p0, char** p1);
@@ -409,13 +405,13 @@ internal partial class Module1
 	internal static extern unsafe void bsf(CAny* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe IXStream* bsg(IXStream* p0);
+	internal static unsafe partial IXStream* bsg(IXStream* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bsh(IXStream* p0);
+	internal static unsafe partial void bsh(IXStream* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CTString* bsi(CTString* p0, char* p1);
+	internal static unsafe partial CTString* bsi(CTString* p0, char* p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bsj(CAccesVM* p0, uint p1, uint p2);
@@ -427,7 +423,7 @@ internal partial class Module1
 	internal static extern unsafe CTString* bsl(CTString* p0, char* p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int bsn(CTString* p0, [MarshalAs(UnmanagedType.U2)] char p1);
+	internal static unsafe partial int bsn(CTString* p0, [MarshalAs(UnmanagedType.U2)] char p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bso(CDotNetManager* p0);
@@ -436,7 +432,7 @@ internal partial class Module1
 	internal static extern unsafe CDotNetManager* bsp(CDotNetManager* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CTString* buv(CTString* p0, char* p1);
+	internal static unsafe partial CTString* buv(CTString* p0, char* p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe char* bsq(CDotNetManager* p0);
@@ -448,41 +444,41 @@ internal partial class Module1
 	internal static extern unsafe ej* bss(ej* p0, int p1, int p2);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bst(ek* p0, CDotNetFinder.CAssemblyInfo** p1);
+	internal static unsafe partial void bst(ek* p0, CDotNetFinder.CAssemblyInfo** p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CDotNetFinder.CAssemblyInfo** bsu(ek* p0, int p1);
+	internal static unsafe partial CDotNetFinder.CAssemblyInfo** bsu(ek* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bsv(CTableauDeBuffer* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bsx(CTableauDeBuffer* p0);
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "RegCloseKey", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+	internal static unsafe partial void bsx(CTableauDeBuffer* p0);
+	[System.Runtime.InteropServices.DllImport("ADVAPI32.dll", SetLastError = true, EntryPoint = "RegCloseKey", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int RegCloseKey(HKEY__* p0);
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "RegQueryValueExW", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+	[System.Runtime.InteropServices.DllImport("ADVAPI32.dll", SetLastError = true, EntryPoint = "RegQueryValueExW", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int RegQueryValueExW(HKEY__* p0, char* p1, uint* p2, uint* p3, byte* p4,
 		uint* p5);
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "RegOpenKeyExW", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+	[System.Runtime.InteropServices.DllImport("ADVAPI32.dll", SetLastError = true, EntryPoint = "RegOpenKeyExW", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int RegOpenKeyExW(HKEY__* p0, char* p1, uint p2, uint p3, HKEY__** p4);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bsy(CTableauDeBuffer* p0);
+	internal static unsafe partial void bsy(CTableauDeBuffer* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int bsz(CTableauDeBuffer* p0);
+	internal static unsafe partial int bsz(CTableauDeBuffer* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bta(CAddRefRelease* p0);
+	internal static unsafe partial void bta(CAddRefRelease* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void btc(CAddRefRelease* p0);
+	internal static unsafe partial void btc(CAddRefRelease* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void btd(CAddRefRelease* p0);
@@ -509,23 +505,23 @@ internal partial class Module1
 	internal static extern unsafe int btj(CDotNetClassName* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void btk(en* p0, CDotNetAssembly** p1);
+	internal static unsafe partial void btk(en* p0, CDotNetAssembly** p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CDotNetAssembly** btl(en* p0, int p1);
+	internal static unsafe partial CDotNetAssembly** btl(en* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void btm(eo* p0, CDotNetLoader.STNomAssemblage** p1);
+	internal static unsafe partial void btm(eo* p0, CDotNetLoader.STNomAssemblage** p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CDotNetLoader.STNomAssemblage** btn(eo* p0, int p1);
+	internal static unsafe partial CDotNetLoader.STNomAssemblage** btn(eo* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int bto(CTString* p0, uint p1, [MarshalAs(UnmanagedType.U2)] char p2, CTString* p3);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void btp(CXError* p0, CXError* p1);
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "_wcsnicmp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", SetLastError = true, EntryPoint = "_wcsnicmp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int _wcsnicmp(char* p0, char* p1, uint p2);
@@ -538,7 +534,7 @@ internal partial class Module1
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bts(char* p0);
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "GetModuleFileNameW", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+	[System.Runtime.InteropServices.DllImport("KERNEL32.dll", SetLastError = true, EntryPoint = "GetModuleFileNameW", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe uint GetModuleFileNameW(HINSTANCE__* p0, char* p1, uint p2);
@@ -547,41 +543,41 @@ internal partial class Module1
 	internal static extern unsafe int btt(char* p0, CXError* p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void btu(CXError* p0);
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "_wcsicmp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	internal static unsafe partial void btu(CXError* p0);
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", SetLastError = true, EntryPoint = "_wcsicmp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int _wcsicmp(char* p0, char* p1);
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "wcscmp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", SetLastError = true, EntryPoint = "wcscmp", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int wcscmp(char* p0, char* p1);
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "wcscat", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", SetLastError = true, EntryPoint = "wcscat", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe char* wcscat(char* p0, char* p1);
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "wcslen", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", SetLastError = true, EntryPoint = "wcslen", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe uint wcslen(char* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe ushort btv(CSLevel* p0);
+	internal static unsafe partial ushort btv(CSLevel* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void btx(CXError* p0, int p1, CXError.IInfoErreur* p2);
+	internal static unsafe partial void btx(CXError* p0, int p1, CXError.IInfoErreur* p2);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bty(CTString* p0, char* p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe ushort btz(CTypeCommun* p0);
+	internal static unsafe partial ushort btz(CTypeCommun* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int bua(CTypeCommun* p0);
+	internal static unsafe partial int bua(CTypeCommun* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int bub(c* p0);
+	internal static unsafe partial int bub(c* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe c* buc(c* p0, c* p1);
@@ -651,26 +647,25 @@ internal partial class Module1
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* _getFiberPtrId();
-	[System.Runtime.InteropServices.DllImport("", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true, EntryPoint = "_amsg_exit")]
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl, SetLastError = true, EntryPoint = "_amsg_exit")]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern void _amsg_exit(int p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void __security_init_cookie();
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "Sleep", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
+	[System.Runtime.InteropServices.DllImport("KERNEL32.dll", SetLastError = true, EntryPoint = "Sleep", CallingConvention = System.Runtime.InteropServices.CallingConvention.StdCall)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern void Sleep(uint p0);
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "_cexit", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	internal static extern void _cexit();
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "__FrameUnwindFilter", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	internal static partial void _cexit();
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", SetLastError = true, EntryPoint = "__FrameUnwindFilter", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
-	[System.Runtime.InteropServices.DllImport("", SetLastError = true, EntryPoint = "terminate", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
+	[System.Runtime.InteropServices.DllImport("MSVCR100.dll", SetLastError = true, EntryPoint = "terminate", CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
 	internal static extern void terminate();
@@ -1231,7 +1226,7 @@ internal partial class Module1
 	{
 		bsi((CTString*)((nint)i + 8), pszKey);
 		int index = bsn((CTString*)((nint)i + 8), '(');
-		*(int*)((nint)i + 12) = (int)((nint)bpw((CTString*)((nint)i + 8)) + (nint)(index + 1) * 2);
+		*(int*)((nint)i + 12) = (int)((nint)bpw((CTString*)((nint)i + 8)) + (index + 1) * 2);
 	}
 	internal static unsafe int bbf(CDotNetConstructor* i)
 	{
@@ -1534,7 +1529,7 @@ internal partial class Module1
 	internal static unsafe int bdo(CDotNetFinder.CAssemblyInfo* i, int nVer)
 	{
 		bdm((CDotNetFinder.CAssemblyInfo*)(i));
-		int result = (int) *(int*)((nint)i + 8 + (nint)nVer * 4);
+		int result = (int) *(int*)((nint)i + 8 + nVer * 4);
 		return result;
 	}
 	internal static unsafe void bdr(CDotNetFinder* i)
@@ -1817,7 +1812,7 @@ internal partial class Module1
 	{
 		bsi((CTString*)((nint)i + 20), pszKey);
 		int index = bsn((CTString*)((nint)i + 20), '(');
-		*(int*)((nint)i + 24) = (int)((nint)bpw((CTString*)((nint)i + 20)) + (nint)(index + 1) * 2);
+		*(int*)((nint)i + 24) = (int)((nint)bpw((CTString*)((nint)i + 20)) + (index + 1) * 2);
 	}
 	internal static unsafe char* bgx(CDotNetMethod* i)
 	{
@@ -1941,13 +1936,13 @@ internal partial class Module1
 	internal static unsafe void* bhl(CDotNetException* i)
 	{
 		nint num;
-		if ((nint)i - 12 != 0)
+		if ((byte*)i - 12 != null)
 		{
 			num = ((nint)i - 12) + 8;
 		}
 		else
 		{
-			num = 0;
+			num = nint.Zero;
 		}
 		void* result = (void*)num;
 		return result;
@@ -2536,7 +2531,7 @@ internal partial class Module1
 			for (num = 0; num < nNbVar; num++)
 			{
 				object result = null;
-				if (blv(ref result, (CSLevel*)((nint)pclPile - (nint)(nNbVar - num) * 32), gcTabTypes[num].ParameterType, pstOperation) == 0)
+				if (blv(ref result, (CSLevel*)((nint)pclPile - (nNbVar - num) * 32), gcTabTypes[num].ParameterType, pstOperation) == 0)
 				{
 					return null;
 				}
@@ -2548,7 +2543,7 @@ internal partial class Module1
 			for (num = 0; num < nNbVar; num++)
 			{
 				object result2 = null;
-				if (blv(ref result2, (CSLevel*)((nint)pclPile - (nint)(nNbVar - num) * 32), null, pstOperation) == 0)
+				if (blv(ref result2, (CSLevel*)((nint)pclPile - (nNbVar - num) * 32), null, pstOperation) == 0)
 				{
 					return null;
 				}
@@ -2590,7 +2585,7 @@ internal partial class Module1
 		var typeArray = new System.Type[nNbVar];
 		for (num = 0; num < nNbVar; num++)
 		{
-			gcType = blx(i, (CSLevel*)((nint)pclPile - (nint)(nNbVar - num) * 32), pstOperation);
+			gcType = blx(i, (CSLevel*)((nint)pclPile - (nNbVar - num) * 32), pstOperation);
 			if (gcType is null)
 			{
 				return null;
@@ -3099,11 +3094,11 @@ internal partial class Module1
 		return;
 	}
 	[SecurityCritical]
-	internal static unsafe int _atexit_helper(delegate*<void> func, uint* __pexit_list_size, delegate*<void>** __ponexitend_e, delegate*<void>** __ponexitbegin_e)
+	internal static unsafe int _atexit_helper(delegate*<void> func, uint* __pexit_list_size, void*** __ponexitend_e, void*** __ponexitbegin_e)
 	{
 		bool flag = true;
-		delegate*<void>* begin;
-		delegate*<void>* end;
+		void** begin;
+		void** end;
 		delegate*<void> added = null;
 		if (func == null)
 		{
@@ -3115,9 +3110,9 @@ internal partial class Module1
 			{
 				try
 				{
-					begin = (delegate*<void>*)DecodePointer((void*)*__ponexitbegin_e);
-					end = (delegate*<void>*)DecodePointer((void*)*__ponexitend_e);
-					int usedBytes = (int)((nint)end - (nint)begin);
+					begin = (void**)DecodePointer((void*)*__ponexitbegin_e);
+					end = (void**)DecodePointer((void*)*__ponexitend_e);
+					int usedBytes = (int)((byte*)end - (byte*)begin);
 					if (*__pexit_list_size - 1u < (uint)usedBytes >> 2)
 					{
 						try
@@ -3133,8 +3128,8 @@ internal partial class Module1
 								growth = 2048U;
 							}
 							nint newBlock = System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new nint((void*)begin), new nint((int)(currentBytes + growth)));
-							end = (delegate*<void>*)((nint)newBlock.ToPointer() + usedBytes);
-							begin = (delegate*<void>*)newBlock.ToPointer();
+							end = (void**)((nint)newBlock.ToPointer() + usedBytes);
+							begin = (void**)newBlock.ToPointer();
 							uint size = *__pexit_list_size;
 							uint increment;
 							if (512U < size)
@@ -3150,16 +3145,16 @@ internal partial class Module1
 						catch (System.OutOfMemoryException)
 						{
 							nint newBlock = System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new nint((void*)begin), new nint((int)(*__pexit_list_size * 4 + 8)));
-							end = (delegate*<void>*)((nint)newBlock.ToPointer() - (nint)begin + (nint)end);
-							begin = (delegate*<void>*)newBlock.ToPointer();
+							end = (void**)((byte*)newBlock.ToPointer() + ((byte*)end - (byte*)begin));
+							begin = (void**)newBlock.ToPointer();
 							*__pexit_list_size = *__pexit_list_size + 4;
 						}
 					}
-					*end = func;
+					*end = (void*)func;
 					end++;
 					added = func;
-					*__ponexitbegin_e = (delegate*<void>*)EncodePointer((void*)begin);
-					*__ponexitend_e = (delegate*<void>*)EncodePointer((void*)end);
+					*__ponexitbegin_e = (void**)EncodePointer((void*)begin);
+					*__ponexitend_e = (void**)EncodePointer((void*)end);
 				}
 				catch (System.OutOfMemoryException)
 				{
@@ -3185,7 +3180,7 @@ internal partial class Module1
 		if (boh() == flag)
 		{
 			var intPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-			aun = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+			aun = (void**)EncodePointer(intPtr.ToPointer());
 			auo = aun;
 			aum = 32u;
 			num = 1;
@@ -3200,7 +3195,7 @@ internal partial class Module1
 		if (boh() == flag)
 		{
 			var intPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
-			__onexitbegin_app_domain = (delegate*<void>*)EncodePointer(intPtr.ToPointer());
+			__onexitbegin_app_domain = (void**)EncodePointer(intPtr.ToPointer());
 			__onexitend_app_domain = __onexitbegin_app_domain;
 			__exit_list_size_app_domain = 32u;
 		}
