@@ -113,4 +113,13 @@ internal partial class Module1
 	{
 		return *(int*)p0 == 0 ? 1 : 0;
 	}
+	internal static unsafe partial c* bqt(c* p0, int p1)
+	{
+		*(int*)p0 = 0;
+		return p0;
+	}
+	internal static unsafe partial void bqs(c* p0)
+	{
+		SetText(p0, null, 2);
+	}
 }

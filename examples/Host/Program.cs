@@ -37,6 +37,44 @@ internal static unsafe class Program
 				Console.WriteLine("module: " + Text(Module1.bim(module)));
 				Module1.bih(module);
 			}
+			return args.Length == 1 ? 0 : Describe(assembly, args[1]);
+		}
+	}
+
+	private static int Describe(CDotNetAssembly* assembly, string typeName)
+	{
+		CDotNetType* type;
+		fixed (char* name = typeName)
+		{
+			type = Module1.bal(assembly, name);
+		}
+		if (type == null)
+		{
+			Console.WriteLine("type not found: " + typeName);
+			return 1;
+		}
+		var assemblyName = (c*)Module1.@new((uint)sizeof(c));
+		var assemblyFullName = (c*)Module1.@new((uint)sizeof(c));
+		Module1.bkn(type, assemblyName, assemblyFullName);
+		Console.WriteLine("type: " + Text(Module1.bkj(type)));
+		Console.WriteLine("namespace: " + Text(Module1.bkm(type)));
+		Console.WriteLine("assembly: " + Text(Module1.bqo(assemblyName)) + " (" + Text(Module1.bqo(assemblyFullName)) + ")");
+		Console.WriteLine("public: " + Module1.bkx(type) + ", methods: " + Module1.bkt(type) + ", constructors: " + Module1.bkv(type) + ", fields: " + Module1.bkp(type) + ", properties: " + Module1.bkr(type) + ", nested types: " + Module1.bky(type));
+		for (var n = 0; n < Module1.bkt(type); n++)
+		{
+			var method = Module1.bku(type, n);
+			if (Module1.bhg(method) != 0)
+			{
+				var parameters = new string[Module1.bha(method)];
+				for (var k = 0; k < parameters.Length; k++)
+				{
+					var parameter = Module1.bhb(method, k);
+					parameters[k] = Text(Module1.bjd(parameter));
+					Module1.bix(parameter);
+				}
+				Console.WriteLine("  " + (Module1.bhe(method) != 0 ? "static " : "") + Text(Module1.bgy(method)) + " " + Text(Module1.bgx(method)) + "(" + string.Join(", ", parameters) + ")");
+			}
+			Module1.bgq(method);
 		}
 		return 0;
 	}

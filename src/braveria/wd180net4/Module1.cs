@@ -282,10 +282,10 @@ internal partial class Module1
 	internal static extern unsafe int bqr(CAny* p0, void** p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void bqs(c* p0);
+	internal static unsafe partial void bqs(c* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe c* bqt(c* p0, int p1);
+	internal static unsafe partial c* bqt(c* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void bqu(h* p0);
