@@ -58,6 +58,11 @@ internal struct _EXCEPTION_POINTERS
 }
 internal partial class Module1
 {
+	internal static unsafe partial CAddRefRelease* bte(CAddRefRelease* p0, int p1)
+	{
+		*(int*)((nint)p0 + 4) = p1;
+		return p0;
+	}
 	internal static unsafe partial void bta(CAddRefRelease* p0)
 	{
 		System.Threading.Interlocked.Increment(ref *(int*)((nint)p0 + 4));

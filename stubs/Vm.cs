@@ -1,10 +1,11 @@
 // Stand-in for the WinDev VM's values. A CSLevel (32 bytes) holds its value at +0 and its
-// CTypeCommun at +20 (+0 the type code, +4 a null flag); its int at +28 is set when the value is a
-// Null. A CDateTime holds year, month, day, hour, minute, second and millisecond as 2-byte fields.
-// An IDecimal holds a System.Decimal. A CWLCommunArray holds +0 its dimension count, +4 an int*
-// to the dimensions, +8 the element type code, +12 its elements as CSLevels, the first dimension
-// varying fastest. CAccesVM and IVMExterne are plain handles: what the VM would create, the
-// bridge makes itself.
+// CTypeCommun at +20 (+0 the type code, +4 set for a Null parameter); its int at +28 is set when a
+// result is a Null. Type codes are those of Module1.aza, with 31 for a WL array (a CWLCommunArray*
+// at +0). A CDateTime holds year, month, day, hour, minute, second and millisecond as 2-byte
+// fields. An IDecimal holds a System.Decimal. A CWLCommunArray holds +0 its dimension count, +4 an
+// int* to the dimensions, +8 the element type code, +12 its elements as CSLevels, the first
+// dimension varying fastest. CAccesVM and IVMExterne are plain handles: what the VM would create,
+// the bridge makes itself.
 using System.Runtime.InteropServices;
 
 [StructLayout(LayoutKind.Sequential, Size = 32)]

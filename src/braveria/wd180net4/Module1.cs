@@ -484,7 +484,7 @@ internal partial class Module1
 	internal static extern unsafe void btd(CAddRefRelease* p0);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe CAddRefRelease* bte(CAddRefRelease* p0, int p1);
+	internal static unsafe partial CAddRefRelease* bte(CAddRefRelease* p0, int p1);
 	[System.Runtime.CompilerServices.MethodImpl((System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void btf(char* p0, char* p1, char* p2, char* p3);
