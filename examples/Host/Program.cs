@@ -37,8 +37,77 @@ internal static unsafe class Program
 				Console.WriteLine("module: " + Text(Module1.bim(module)));
 				Module1.bih(module);
 			}
-			return args.Length == 1 ? 0 : Describe(assembly, args[1]);
+			if (args.Length == 2)
+			{
+				return Describe(assembly, args[1]);
+			}
+			return args.Length == 1 ? 0 : Call(assembly, args);
 		}
+	}
+
+	private static int Call(CDotNetAssembly* assembly, string[] args)
+	{
+		CDotNetType* type;
+		fixed (char* name = args[1])
+		{
+			type = Module1.bal(assembly, name);
+		}
+		if (type == null)
+		{
+			Console.WriteLine("type not found: " + args[1]);
+			return 1;
+		}
+		var operation = (STOperationDotNet*)Module1.@new((uint)sizeof(STOperationDotNet));
+		var error = (CXError*)Module1.@new((uint)sizeof(CXError));
+		*(int*)((byte*)operation + 4) = (int)Module1.@new((uint)sizeof(IVMExterne));
+		*(int*)((byte*)operation + 8) = (int)error;
+		var count = args.Length - 3;
+		var stack = (CSLevel*)Module1.@new((uint)((count + 1) * sizeof(CSLevel)));
+		for (var n = 0; n < count; n++)
+		{
+			var level = stack + n;
+			if (int.TryParse(args[n + 3], out var number))
+			{
+				*(int*)level = number;
+				Module1.bqf((CTypeCommun*)((byte*)level + 20), 8);
+			}
+			else
+			{
+				Module1.ayu((CTString*)level, args[n + 3]);
+				Module1.bqf((CTypeCommun*)((byte*)level + 20), 16);
+			}
+		}
+		var pile = stack + count;
+		System.Reflection.MethodInfo method;
+		fixed (char* name = args[2])
+		{
+			method = Module1.blf(type, name, pile, count, operation);
+		}
+		object target = null;
+		if (method != null && !method.IsStatic)
+		{
+			target = Module1.bli(type, pile, 0, operation);
+		}
+		if (method == null || (!method.IsStatic && target == null))
+		{
+			Console.WriteLine("error: " + Text(Module1.bqd((CTString*)error)));
+			return 1;
+		}
+		var key = Module1.bhc(method);
+		fixed (char* typeName = Module1.bfc(type).FullName)
+		fixed (char* methodName = method.Name)
+		fixed (char* parameters = key.Substring(key.IndexOf('(') + 1))
+		{
+			if (Module1.bhh(typeName, methodName, parameters, method, target, pile, count, 1, operation) == 0)
+			{
+				Console.WriteLine("error: " + Text(Module1.bqd((CTString*)error)));
+				return 1;
+			}
+		}
+		object result = null;
+		Module1.blv(ref result, pile, null, operation);
+		Console.WriteLine(result);
+		return 0;
 	}
 
 	private static int Describe(CDotNetAssembly* assembly, string typeName)
