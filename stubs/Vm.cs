@@ -4,7 +4,9 @@
 // at +0). A CDateTime holds year, month, day, hour, minute, second and millisecond as 2-byte
 // fields. An IDecimal holds a System.Decimal. A CWLCommunArray holds +0 its dimension count, +4 an
 // int* to the dimensions, +8 the element type code, +12 its elements as CSLevels, the first
-// dimension varying fastest. CAccesVM and IVMExterne are plain handles: what the VM would create,
+// dimension varying fastest. An operation that the VM asks for (STOperationDotNet) holds at +0 its
+// operator's text ("+", "<", ...) as a char*, at +4 the IVMExterne* and at +8 the CXError*.
+// CAccesVM and IVMExterne are plain handles: what the VM would create,
 // the bridge makes itself.
 using System.Runtime.InteropServices;
 
