@@ -39,62 +39,43 @@ internal partial class Module1
 	{
 		*pbSpecial = pObject is null ? 1 : 0;
 		ushort code = azc(pgcType);
-		switch (code)
+		if (code is 0)
 		{
-			case 0:
-				return 0;
-			case 1:
-				*(int*)pVal = (bool)pObject ? 1 : 0;
-				return code;
-			case 2:
-				*(byte*)pVal = (byte)pObject;
-				return code;
-			case 3:
-				*(ushort*)pVal = (ushort)pObject;
-				return code;
-			case 4:
-				*(uint*)pVal = (uint)pObject;
-				return code;
-			case 5:
-				*(ulong*)pVal = (ulong)pObject;
-				return code;
-			case 6:
-				*(sbyte*)pVal = (sbyte)pObject;
-				return code;
-			case 7:
-				*(short*)pVal = (short)pObject;
-				return code;
-			case 8:
-				*(int*)pVal = (int)pObject;
-				return code;
-			case 9:
-				*(long*)pVal = (long)pObject;
-				return code;
-			case 11:
-				*(float*)pVal = (float)pObject;
-				return code;
-			case 12:
-				*(double*)pVal = (double)pObject;
-				return code;
-			case 13:
-				return ayp(pVal, (decimal)pObject, piVM);
-			case 15:
-				*(int*)pVal = (int)(System.IntPtr)pObject;
-				return code;
-			case 16:
-				bop((CTString*)pVal);
-				ayu((CTString*)pVal, (string)pObject);
-				return code;
-			case 17:
-				*(char*)pVal = (char)pObject;
-				return code;
-			case 24:
-				var netDateTime = (System.DateTime)pObject;
-				ays((CDateTime*)pVal, ref netDateTime);
-				return code;
-			case 27:
-				*(long*)pVal = ((System.TimeSpan)pObject).Ticks;
-				return code;
+			return code;
+		}
+		if (pgcType == typeof(decimal))
+		{
+			return ayp(pVal, (decimal)pObject, piVM);
+		}
+		if (pgcType == typeof(string))
+		{
+			bop((CTString*)pVal);
+			ayu((CTString*)pVal, (string)pObject);
+		}
+		else if (pgcType == typeof(System.DateTime))
+		{
+			var netDateTime = (System.DateTime)pObject;
+			ays((CDateTime*)pVal, ref netDateTime);
+		}
+		else if (pgcType == typeof(System.TimeSpan))
+		{
+			*(long*)pVal = ((System.TimeSpan)pObject).Ticks;
+		}
+		else if (pgcType == typeof(char))
+		{
+			*(char*)pVal = (char)pObject;
+		}
+		else if (pgcType == typeof(System.IntPtr))
+		{
+			*(int*)pVal = (int)(System.IntPtr)pObject;
+		}
+		else if (code is not 65024)
+		{
+			System.Runtime.InteropServices.Marshal.StructureToPtr(pObject, new nint(pVal), false);
+		}
+		if (code is not 65024)
+		{
+			return code;
 		}
 		System.Array array = azf(pObject);
 		if (array is null)
@@ -205,89 +186,54 @@ internal partial class Module1
 	{
 		object value;
 		ushort code = btv(pclNiveauPile);
-		switch (code)
+		System.Type type = aza(code);
+		if (code is 0)
 		{
-			case 0:
-				value = null;
-				break;
-			case 1:
-				value = *(int*)pclNiveauPile != 0;
-				break;
-			case 2:
-				value = *(byte*)pclNiveauPile;
-				break;
-			case 3:
-				value = *(ushort*)pclNiveauPile;
-				break;
-			case 4:
-			case 14:
-				value = *(uint*)pclNiveauPile;
-				break;
-			case 5:
-				value = *(ulong*)pclNiveauPile;
-				break;
-			case 6:
-				value = *(sbyte*)pclNiveauPile;
-				break;
-			case 7:
-				value = *(short*)pclNiveauPile;
-				break;
-			case 8:
-				value = *(int*)pclNiveauPile;
-				break;
-			case 9:
-				value = *(long*)pclNiveauPile;
-				break;
-			case 10:
-			case 13:
-				value = *(decimal*)*(int*)pclNiveauPile;
-				break;
-			case 11:
-				value = *(float*)pclNiveauPile;
-				break;
-			case 12:
-				value = *(double*)pclNiveauPile;
-				break;
-			case 15:
-				value = new System.IntPtr(*(int*)pclNiveauPile);
-				break;
-			case 17:
-			case 81:
-				value = *(char*)pclNiveauPile;
-				break;
-			case 16:
-			case 18:
-			case 19:
-			case 21:
-			case 22:
-			case 23:
-			case 110:
-				value = ayv(bqd((CTString*)pclNiveauPile));
-				break;
-			case 24:
-			case 25:
-			case 26:
-			case 128:
-			case 129:
-				value = ayt((CDateTime*)pclNiveauPile);
-				break;
-			case 27:
-				value = new System.TimeSpan(*(long*)pclNiveauPile);
-				break;
-			case 31:
-				var type = pgcTypeVoulu is not null && pgcTypeVoulu.IsByRef ? pgcTypeVoulu.GetElementType() : pgcTypeVoulu;
-				try
-				{
-					value = ayy((CWLCommunArray*)*(int*)pclNiveauPile, (IVMExterne*)*(int*)((nint)pstOperation + 4), (CXError*)*(int*)((nint)pstOperation + 8), type?.GetElementType());
-				}
-				catch (System.InvalidCastException)
-				{
-					return 0;
-				}
-				break;
-			default:
-				bfo((CXError*)*(int*)((nint)pstOperation + 8), "A VM value of type code " + code + " has no .NET value");
+			value = null;
+		}
+		else if (code is 31)
+		{
+			try
+			{
+				value = ayy((CWLCommunArray*)*(int*)pclNiveauPile, (IVMExterne*)*(int*)((nint)pstOperation + 4), (CXError*)*(int*)((nint)pstOperation + 8), (pgcTypeVoulu is not null && pgcTypeVoulu.IsByRef ? pgcTypeVoulu.GetElementType() : pgcTypeVoulu)?.GetElementType());
+			}
+			catch (System.InvalidCastException)
+			{
 				return 0;
+			}
+		}
+		else if (type == typeof(string))
+		{
+			value = ayv(bqd((CTString*)pclNiveauPile));
+		}
+		else if (type == typeof(decimal))
+		{
+			value = *(decimal*)*(int*)pclNiveauPile;
+		}
+		else if (type == typeof(System.DateTime))
+		{
+			value = ayt((CDateTime*)pclNiveauPile);
+		}
+		else if (type == typeof(System.TimeSpan))
+		{
+			value = new System.TimeSpan(*(long*)pclNiveauPile);
+		}
+		else if (type == typeof(char))
+		{
+			value = *(char*)pclNiveauPile;
+		}
+		else if (type == typeof(System.IntPtr))
+		{
+			value = new System.IntPtr(*(int*)pclNiveauPile);
+		}
+		else if (type.IsPrimitive)
+		{
+			value = System.Runtime.InteropServices.Marshal.PtrToStructure(new nint((void*)pclNiveauPile), type);
+		}
+		else
+		{
+			bfo((CXError*)*(int*)((nint)pstOperation + 8), "A VM value of type code " + code + " has no .NET value");
+			return 0;
 		}
 		return blt(ref ppObjectOUT, value, pgcTypeVoulu, pstOperation);
 	}
