@@ -14,19 +14,13 @@ internal partial class Module1
 		byte* operation = stackalloc byte[sizeof(STOperationDotNet)];
 		*(int*)(operation + 4) = (int)piVM;
 		*(int*)(operation + 8) = (int)pclError;
-		for (var i = 0; i < num; i++)
+		if (azg(gcArray, tabDimPosWL, gctabDimPosNet, tabDimStart, tabDimStop) == 0)
 		{
-			tabDimPosWL[i] = 1;
-			tabDimStart[i] = gctabDimPosNet[i] = gcArray.GetLowerBound(i);
-			tabDimStop[i] = gcArray.GetUpperBound(i);
+			return;
 		}
 		do
 		{
 			object value = null;
-			if (gcArray.Length == 0)
-			{
-				return;
-			}
 			if (blv(ref value, blp(pclWLArray, tabDimPosWL), pgcTypeElt, (STOperationDotNet*)operation) == 0)
 			{
 				throw new System.InvalidCastException();
@@ -91,21 +85,18 @@ internal partial class Module1
 		for (var i = 0; i < num; i++)
 		{
 			dims[i] = array.GetLength(i);
-			tabDimPosWL[i] = 1;
-			tabDimStart[i] = gctabDimPosNet[i] = array.GetLowerBound(i);
-			tabDimStop[i] = array.GetUpperBound(i);
 		}
 		*(int*)pclWLArray = num;
 		*(int*)((nint)pclWLArray + 4) = (int)dims;
 		*(ushort*)((nint)pclWLArray + 8) = azc(pgcType.GetElementType());
 		*(int*)((nint)pclWLArray + 12) = (int)@new((uint)(array.Length * sizeof(CSLevel)));
 		*(int*)pVal = (int)pclWLArray;
+		if (azg(array, tabDimPosWL, gctabDimPosNet, tabDimStart, tabDimStop) == 0)
+		{
+			return 31;
+		}
 		do
 		{
-			if (array.Length == 0)
-			{
-				break;
-			}
 			var level = blp(pclWLArray, tabDimPosWL);
 			code = azb(array.GetValue(gctabDimPosNet), piVM, pclError, level, (int*)((nint)level + 28));
 			if (code is 72)
@@ -116,6 +107,17 @@ internal partial class Module1
 		}
 		while (ayx(num, tabDimPosWL, gctabDimPosNet, tabDimStart, tabDimStop) != 0);
 		return 31;
+	}
+	internal static unsafe int azg(System.Array gcArray, int* tabDimPosWL, int[] gctabDimPosNet, int* tabDimStart, int* tabDimStop)
+	{
+		for (var i = 0; i < gcArray.Rank; i++)
+		{
+			tabDimPosWL[i] = 1;
+			tabDimStart[i] = gctabDimPosNet[i] = gcArray.GetLowerBound(i);
+			tabDimStop[i] = gcArray.GetUpperBound(i);
+		}
+		int result = gcArray.Length == 0 ? 0 : 1;
+		return result;
 	}
 	internal static ushort azc(System.Type pgcType)
 	{
