@@ -3144,7 +3144,7 @@ internal partial class Module1
 						}
 						catch (System.OutOfMemoryException)
 						{
-							nint newBlock = System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new nint((void*)begin), new nint((int)(*__pexit_list_size * 4 + 8)));
+							nint newBlock = System.Runtime.InteropServices.Marshal.ReAllocHGlobal(new nint((void*)begin), new nint((int)(*__pexit_list_size * 4 + 16)));
 							end = (void**)((byte*)newBlock.ToPointer() + ((byte*)end - (byte*)begin));
 							begin = (void**)newBlock.ToPointer();
 							*__pexit_list_size = *__pexit_list_size + 4;
