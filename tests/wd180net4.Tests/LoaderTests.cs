@@ -84,6 +84,14 @@ public unsafe class LoaderTests
 		Assert.Equal(new[] { version.Major, version.Minor, version.Build, version.Revision }, new[] { Module1.bdi(finder, 0, 0), Module1.bdi(finder, 0, 1), Module1.bdi(finder, 0, 2), Module1.bdi(finder, 0, 3) });
 		Module1.bdr(finder);
 		Assert.Equal(0, Module1.bdf(finder));
+		Directory.CreateDirectory(Path.Combine(folder, "sub"));
+		File.Copy(assembly.Location, Path.Combine(folder, "sub", "copy.dll"));
+		Module1.bdw(finder, folder, true, true);
+		Assert.Equal(2, Module1.bdf(finder));
+		Assert.Equal(Path.Combine(folder, "sub", "copy.dll"), Vm.Text(Module1.bdg(finder, 1)));
+		Module1.bdr(finder);
+		Module1.bdw(finder, folder, false, false);
+		Assert.Equal(2, Module1.bdf(finder));
 		Directory.Delete(folder, true);
 	}
 }

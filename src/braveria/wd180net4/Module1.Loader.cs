@@ -61,11 +61,14 @@ internal partial class Module1
 	}
 	internal static unsafe void bdw(CDotNetFinder* i, string pszDir, bool bSubDirectories, bool bAssembliesOnly)
 	{
-		foreach (string path in System.IO.Directory.GetFiles(pszDir))
+		foreach (string path in System.IO.Directory.GetFiles(pszDir, "*", bSubDirectories ? System.IO.SearchOption.AllDirectories : System.IO.SearchOption.TopDirectoryOnly))
 		{
 			try
 			{
-				System.Reflection.AssemblyName.GetAssemblyName(path);
+				if (bAssembliesOnly)
+				{
+					System.Reflection.AssemblyName.GetAssemblyName(path);
+				}
 			}
 			catch (System.BadImageFormatException)
 			{
