@@ -22,7 +22,7 @@ internal partial class Module1
 	}
 	internal static unsafe int bah(CDotNetAssembly* i)
 	{
-		int result = ((System.Array)bax((ey*)((nint)i + 8))).Length;
+		int result = bax((ey*)((nint)i + 8)).Length;
 		return result;
 	}
 	internal static unsafe CDotNetModule* bai(CDotNetAssembly* i, int nIndex)

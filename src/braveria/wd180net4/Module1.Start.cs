@@ -40,12 +40,12 @@ internal partial class Module1
 	internal static unsafe void bni(b.LanguageSupport* i)
 	{
 		atp = System.AppDomain.CurrentDomain.IsDefaultAppDomain();
-		bnt((gd*)i, (string)("The C++ module failed to load during vtable initialization.\n"));
+		bnt((gd*)i, "The C++ module failed to load during vtable initialization.\n");
 		atn = b.Progress.State.Started;
 		atn = b.Progress.State.Finished;
 		if (atp)
 		{
-			bnt((gd*)i, (string)("The C++ module failed to load during native initialization.\n"));
+			bnt((gd*)i, "The C++ module failed to load during native initialization.\n");
 			ats = b.Progress.State.Started;
 			if (!bmi())
 			{
@@ -59,7 +59,7 @@ internal partial class Module1
 			}
 			aue = true;
 			ats = b.Progress.State.Finished;
-			bnt((gd*)i, (string)("The C++ module failed to load during process initialization.\n"));
+			bnt((gd*)i, "The C++ module failed to load during process initialization.\n");
 			atx = b.Progress.State.Started;
 			_initatexit_m();
 			auc = true;
@@ -70,7 +70,7 @@ internal partial class Module1
 		{
 			bnd(i);
 		}
-		bnt((gd*)i, (string)("The C++ module failed to load during appdomain initialization.\n"));
+		bnt((gd*)i, "The C++ module failed to load during appdomain initialization.\n");
 		aua = b.Progress.State.Started;
 		_initatexit_app_domain();
 		aua = b.Progress.State.Finished;

@@ -998,7 +998,7 @@ internal partial class Module1
 	internal static unsafe et* azu(et* i)
 	{
 		et* result;
-		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)));
+		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		result = i;
 		return result;
@@ -1019,7 +1019,7 @@ internal partial class Module1
 		et* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(pNetStream);
+		gcHandle.Target = pNetStream;
 		result = i;
 		return result;
 	}
@@ -1043,7 +1043,7 @@ internal partial class Module1
 	internal static unsafe void* baa(CDotNetAssembly* i, uint deletionFlags)
 	{
 		void* result;
-		bad((CDotNetAssembly*)(i));
+		bad(i);
 		if ((deletionFlags & 1U) != 0U)
 		{
 			delete((void*)i);
@@ -1114,7 +1114,7 @@ internal partial class Module1
 	internal static unsafe ex* bap(ex* i)
 	{
 		ex* result;
-		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)));
+		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		result = i;
 		return result;
@@ -1135,7 +1135,7 @@ internal partial class Module1
 		ex* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(gcAssembly);
+		gcHandle.Target = gcAssembly;
 		result = i;
 		return result;
 	}
@@ -1160,7 +1160,7 @@ internal partial class Module1
 	internal static unsafe ey* bau(ey* i, System.Reflection.Module[] gcMod)
 	{
 		ey* result;
-		nint ptr = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)(gcMod));
+		nint ptr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(gcMod);
 		*(int*)i = (int)ptr.ToPointer();
 		result = i;
 		return result;
@@ -1181,7 +1181,7 @@ internal partial class Module1
 		ey* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(gcMod);
+		gcHandle.Target = gcMod;
 		result = i;
 		return result;
 	}
@@ -1214,7 +1214,7 @@ internal partial class Module1
 	internal static unsafe void* bba(CDotNetConstructor* i, uint deletionFlags)
 	{
 		void* result;
-		bbd((CDotNetConstructor*)(i));
+		bbd(i);
 		if ((deletionFlags & 1U) != 0U)
 		{
 			delete((void*)i);
@@ -1230,7 +1230,7 @@ internal partial class Module1
 	}
 	internal static unsafe int bbf(CDotNetConstructor* i)
 	{
-		int result = ((System.Array)bbp((fa*)((nint)i + 4)).GetParameters()).Length;
+		int result = bbp((fa*)((nint)i + 4)).GetParameters().Length;
 		return result;
 	}
 	internal static unsafe int bbh(CDotNetConstructor* i)
@@ -1263,7 +1263,7 @@ internal partial class Module1
 	internal static unsafe fa* bbm(fa* i)
 	{
 		fa* result;
-		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)));
+		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		result = i;
 		return result;
@@ -1284,7 +1284,7 @@ internal partial class Module1
 		fa* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(pConstructorInfo);
+		gcHandle.Target = pConstructorInfo;
 		result = i;
 		return result;
 	}
@@ -1328,27 +1328,27 @@ internal partial class Module1
 	}
 	internal static unsafe IDotNetInstance* bcg(CDotNetExecution* i, IDotNetInstance* piObj1, IDotNetInstance* piObj2, STOperationDotNet* pstOperation)
 	{
-		IDotNetInstance* result = (IDotNetInstance*)bes((CDotNetInstance*)(piObj1), (CDotNetInstance*)(piObj2), (STOperationDotNet*)(pstOperation));
+		IDotNetInstance* result = (IDotNetInstance*)bes((CDotNetInstance*)(piObj1), (CDotNetInstance*)(piObj2), pstOperation);
 		return result;
 	}
 	internal static unsafe IDotNetInstance* bch(CDotNetExecution* i, IDotNetInstance* piObj1, IDotNetInstance* piObj2, STOperationDotNet* pstOperation)
 	{
-		IDotNetInstance* result = (IDotNetInstance*)bet((CDotNetInstance*)(piObj1), (CDotNetInstance*)(piObj2), (STOperationDotNet*)(pstOperation));
+		IDotNetInstance* result = (IDotNetInstance*)bet((CDotNetInstance*)(piObj1), (CDotNetInstance*)(piObj2), pstOperation);
 		return result;
 	}
 	internal static unsafe IDotNetInstance* bci(CDotNetExecution* i, IDotNetInstance* piObj1, IDotNetInstance* piObj2, STOperationDotNet* pstOperation)
 	{
-		IDotNetInstance* result = (IDotNetInstance*)beu((CDotNetInstance*)(piObj1), (CDotNetInstance*)(piObj2), (STOperationDotNet*)(pstOperation));
+		IDotNetInstance* result = (IDotNetInstance*)beu((CDotNetInstance*)(piObj1), (CDotNetInstance*)(piObj2), pstOperation);
 		return result;
 	}
 	internal static unsafe IDotNetInstance* bcj(CDotNetExecution* i, IDotNetInstance* piObj, STOperationDotNet* pstOperation)
 	{
-		IDotNetInstance* result = (IDotNetInstance*)bev((CDotNetInstance*)(piObj), (STOperationDotNet*)(pstOperation));
+		IDotNetInstance* result = (IDotNetInstance*)bev((CDotNetInstance*)(piObj), pstOperation);
 		return result;
 	}
 	internal static unsafe int bck(CDotNetExecution* i, IDotNetInstance* piObjet, int* nValeur, STOperationDotNet* pstOperation)
 	{
-		int result = bew((CDotNetInstance*)(piObjet), (int*)(nValeur), (STOperationDotNet*)(pstOperation));
+		int result = bew((CDotNetInstance*)(piObjet), nValeur, pstOperation);
 		return result;
 	}
 	internal static unsafe int bcm(CDotNetExecution* i, IDotNetInstance* piObjet, CSLevel* pclPile, STOperationDotNet* pstOperation)
@@ -1356,7 +1356,7 @@ internal partial class Module1
 		ushort num;
 		int result;
 		var dotNetInstance = (CDotNetInstance*)piObjet;
-		num = azb(ayg(dotNetInstance), (IVMExterne*)*(int*)((nint)pstOperation + 4), (CXError*)*(int*)((nint)pstOperation + 8), (void*)(pclPile), (int*)((nint)pclPile + 28));
+		num = azb(ayg(dotNetInstance), (IVMExterne*)*(int*)((nint)pstOperation + 4), (CXError*)*(int*)((nint)pstOperation + 8), pclPile, (int*)((nint)pclPile + 28));
 		bqf((CTypeCommun*)((nint)pclPile + 20), num);
 		int flag;
 		if (num is 72)
@@ -1381,7 +1381,7 @@ internal partial class Module1
 	internal static unsafe void* bco(CDotNetField* i, uint deletionFlags)
 	{
 		void* result;
-		bcr((CDotNetField*)(i));
+		bcr(i);
 		if ((deletionFlags & 1U) != 0U)
 		{
 			delete((void*)i);
@@ -1451,7 +1451,7 @@ internal partial class Module1
 	internal static unsafe ff* bcz(ff* i)
 	{
 		ff* result;
-		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)));
+		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		result = i;
 		return result;
@@ -1472,7 +1472,7 @@ internal partial class Module1
 		ff* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(pFieldInfo);
+		gcHandle.Target = pFieldInfo;
 		result = i;
 		return result;
 	}
@@ -1522,14 +1522,14 @@ internal partial class Module1
 	}
 	internal static unsafe char* bdn(CDotNetFinder.CAssemblyInfo* i)
 	{
-		bdm((CDotNetFinder.CAssemblyInfo*)(i));
+		bdm(i);
 		char* result = bqd((CTString*)((nint)i + 4));
 		return result;
 	}
 	internal static unsafe int bdo(CDotNetFinder.CAssemblyInfo* i, int nVer)
 	{
-		bdm((CDotNetFinder.CAssemblyInfo*)(i));
-		int result = (int) *(int*)((nint)i + 8 + nVer * 4);
+		bdm(i);
+		int result = *(int*)((nint)i + 8 + nVer * 4);
 		return result;
 	}
 	internal static unsafe void bdr(CDotNetFinder* i)
@@ -1537,7 +1537,7 @@ internal partial class Module1
 		var num = 0;
 		for (num = 0; num < bsz((CTableauDeBuffer*)((nint)i + 4)); num++)
 		{
-			var ptr = (CDotNetFinder.CAssemblyInfo*)(int) *(int*)bsu((ek*)((nint)i + 4), num);
+			var ptr = (CDotNetFinder.CAssemblyInfo*)*(int*)bsu((ek*)((nint)i + 4), num);
 			if (ptr != null)
 			{
 				bds(ptr, 1u);
@@ -1549,7 +1549,7 @@ internal partial class Module1
 	internal static unsafe void* bds(CDotNetFinder.CAssemblyInfo* i, uint deletionFlags)
 	{
 		void* result;
-		bdd((CDotNetFinder.CAssemblyInfo*)(i));
+		bdd(i);
 		if ((deletionFlags & 1U) != 0U)
 		{
 			delete((void*)i);
@@ -1566,20 +1566,20 @@ internal partial class Module1
 	{
 		string path = null;
 		path = ayv(pszDir);
-		bdw((CDotNetFinder*)(i), (string)path, (bool)false, (bool)true);
+		bdw(i, path, false, true);
 		int result = 1;
 		return result;
 	}
 	internal static unsafe int ben(CDotNetInstance* i, STOperationDotNet* pstOperation)
 	{
-		bez((eq*)((nint)i + 12), (object)(null));
+		bez((eq*)((nint)i + 12), null);
 		int result = 1;
 		return result;
 	}
 	internal static unsafe IDotNetInstance* beo(CDotNetInstance* i)
 	{
 		bta((CAddRefRelease*)((nint)i + 4));
-		IDotNetInstance* result = (IDotNetInstance*)((IDotNetInstance*)i);
+		IDotNetInstance* result = (IDotNetInstance*)i;
 		return result;
 	}
 	[System.Diagnostics.DebuggerStepThrough]
@@ -1587,7 +1587,7 @@ internal partial class Module1
 	internal static unsafe eq* bex(eq* i)
 	{
 		eq* result;
-		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)));
+		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		result = i;
 		return result;
@@ -1608,7 +1608,7 @@ internal partial class Module1
 		eq* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(o);
+		gcHandle.Target = o;
 		result = i;
 		return result;
 	}
@@ -1628,7 +1628,7 @@ internal partial class Module1
 		var index = 0;
 		for (index = 0; index < nameCount; index++)
 		{
-			var name = (CDotNetLoader.STNomAssemblage*)(int) *(int*)btn((eo*)((nint)i + 32), index);
+			var name = (CDotNetLoader.STNomAssemblage*)*(int*)btn((eo*)((nint)i + 32), index);
 			if (name != null)
 			{
 				bfe(name, 1u);
@@ -1639,7 +1639,7 @@ internal partial class Module1
 		var num = 0;
 		for (num = 0; num < num2; num++)
 		{
-			var ptr2 = (CDotNetAssembly*)(int) *(int*)btl((en*)((nint)i + 4), num);
+			var ptr2 = (CDotNetAssembly*)*(int*)btl((en*)((nint)i + 4), num);
 			if (ptr2 != null)
 			{
 				baa(ptr2, 1u);
@@ -1651,7 +1651,7 @@ internal partial class Module1
 	internal static unsafe void* bfe(CDotNetLoader.STNomAssemblage* i, uint deletionFlags)
 	{
 		void* result;
-		bff((CDotNetLoader.STNomAssemblage*)(i));
+		bff(i);
 		if ((deletionFlags & 1U) != 0U)
 		{
 			delete((void*)i);
@@ -1666,20 +1666,20 @@ internal partial class Module1
 	}
 	internal static unsafe IDotNetAssembly* bfh(CDotNetLoader* i, char* pszFileName, CXError* pclErreur)
 	{
-		btu((CXError*)(pclErreur));
-		IDotNetAssembly* result = (IDotNetAssembly*)bfi((CDotNetLoader*)(i), pszFileName, (CXError*)(pclErreur));
+		btu(pclErreur);
+		IDotNetAssembly* result = (IDotNetAssembly*)bfi(i, pszFileName, pclErreur);
 		return result;
 	}
 	internal static unsafe IDotNetAssembly* bfj(CDotNetLoader* i, char* pszFileName, CXError* pclErreur)
 	{
-		btu((CXError*)(pclErreur));
-		IDotNetAssembly* result = (IDotNetAssembly*)bfk((CDotNetLoader*)(i), pszFileName, (CXError*)(pclErreur));
+		btu(pclErreur);
+		IDotNetAssembly* result = (IDotNetAssembly*)bfk(i, pszFileName, pclErreur);
 		return result;
 	}
 	internal static unsafe IDotNetAssembly* bfl(CDotNetLoader* i, char* pszFileName, CXError* pclErreur)
 	{
-		btu((CXError*)(pclErreur));
-		IDotNetAssembly* result = (IDotNetAssembly*)bfm((CDotNetLoader*)(i), pszFileName, (CXError*)(pclErreur));
+		btu(pclErreur);
+		IDotNetAssembly* result = (IDotNetAssembly*)bfm(i, pszFileName, pclErreur);
 		return result;
 	}
 	internal static unsafe CDotNetLoader.STNomAssemblage* bfp(CDotNetLoader.STNomAssemblage* i)
@@ -1700,7 +1700,7 @@ internal partial class Module1
 	internal static unsafe ep* bfz(ep* i, System.Type gcType)
 	{
 		ep* result;
-		nint ptr = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)(gcType));
+		nint ptr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(gcType);
 		*(int*)i = (int)ptr.ToPointer();
 		result = i;
 		return result;
@@ -1726,7 +1726,7 @@ internal partial class Module1
 	internal static unsafe fo* bgc(fo* i, System.Type[] gcType)
 	{
 		fo* result;
-		nint ptr = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)(gcType));
+		nint ptr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(gcType);
 		*(int*)i = (int)ptr.ToPointer();
 		result = i;
 		return result;
@@ -1800,7 +1800,7 @@ internal partial class Module1
 	internal static unsafe void* bgr(CDotNetMethod* i, uint deletionFlags)
 	{
 		void* result;
-		bgu((CDotNetMethod*)(i));
+		bgu(i);
 		if ((deletionFlags & 1U) != 0U)
 		{
 			delete((void*)i);
@@ -1858,7 +1858,7 @@ internal partial class Module1
 	}
 	internal static unsafe int bha(CDotNetMethod* i)
 	{
-		int result = ((System.Array)bhz((fu*)((nint)i + 4)).GetParameters()).Length;
+		int result = bhz((fu*)((nint)i + 4)).GetParameters().Length;
 		return result;
 	}
 	internal static unsafe int bhd(CDotNetMethod* i)
@@ -1971,7 +1971,7 @@ internal partial class Module1
 	internal static unsafe fu* bhv(fu* i)
 	{
 		fu* result;
-		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)));
+		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		result = i;
 		return result;
@@ -1992,7 +1992,7 @@ internal partial class Module1
 		fu* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(pMethodInfo);
+		gcHandle.Target = pMethodInfo;
 		result = i;
 		return result;
 	}
@@ -2019,7 +2019,7 @@ internal partial class Module1
 	internal static unsafe fv* bia(fv* i)
 	{
 		fv* result;
-		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)));
+		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		result = i;
 		return result;
@@ -2040,7 +2040,7 @@ internal partial class Module1
 		fv* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(e);
+		gcHandle.Target = e;
 		result = i;
 		return result;
 	}
@@ -2073,7 +2073,7 @@ internal partial class Module1
 	internal static unsafe void* bii(CDotNetModule* i, uint deletionFlags)
 	{
 		void* result;
-		bil((CDotNetModule*)(i));
+		bil(i);
 		if ((deletionFlags & 1U) != 0U)
 		{
 			delete((void*)i);
@@ -2095,7 +2095,7 @@ internal partial class Module1
 	internal static unsafe fx* bit(fx* i)
 	{
 		fx* result;
-		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)));
+		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		result = i;
 		return result;
@@ -2116,7 +2116,7 @@ internal partial class Module1
 		fx* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(gcModule);
+		gcHandle.Target = gcModule;
 		result = i;
 		return result;
 	}
@@ -2140,7 +2140,7 @@ internal partial class Module1
 	internal static unsafe void* biy(CDotNetParameter* i, uint deletionFlags)
 	{
 		void* result;
-		bjb((CDotNetParameter*)(i));
+		bjb(i);
 		if ((deletionFlags & 1U) != 0U)
 		{
 			delete((void*)i);
@@ -2199,7 +2199,7 @@ internal partial class Module1
 	internal static unsafe fy* bjg(fy* i)
 	{
 		fy* result;
-		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)));
+		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		result = i;
 		return result;
@@ -2220,7 +2220,7 @@ internal partial class Module1
 		fy* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(pParameterInfo);
+		gcHandle.Target = pParameterInfo;
 		result = i;
 		return result;
 	}
@@ -2244,7 +2244,7 @@ internal partial class Module1
 	internal static unsafe void* bjl(CDotNetProperty* i, uint deletionFlags)
 	{
 		void* result;
-		bjo((CDotNetProperty*)(i));
+		bjo(i);
 		if ((deletionFlags & 1U) != 0U)
 		{
 			delete((void*)i);
@@ -2309,7 +2309,7 @@ internal partial class Module1
 	internal static unsafe fz* bjy(fz* i)
 	{
 		fz* result;
-		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)));
+		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		result = i;
 		return result;
@@ -2330,7 +2330,7 @@ internal partial class Module1
 		fz* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(pPropertyInfo);
+		gcHandle.Target = pPropertyInfo;
 		result = i;
 		return result;
 	}
@@ -2372,8 +2372,8 @@ internal partial class Module1
 		var gcType = bmb((ep*)((nint)i + 4));
 		var assembly = gcType.Assembly;
 		var name = assembly.GetName();
-		ayu((c*)pcsAssemblyName, name.Name);
-		ayu((c*)pcsAssemblyFullName, assembly.FullName);
+		ayu(pcsAssemblyName, name.Name);
+		ayu(pcsAssemblyFullName, assembly.FullName);
 		int result = 1;
 		return result;
 	}
@@ -2388,24 +2388,24 @@ internal partial class Module1
 	}
 	internal static unsafe int bkp(CDotNetType* i)
 	{
-		int result = ((System.Array)bmb((ep*)((nint)i + 4)).GetFields(System.Reflection.BindingFlags.FlattenHierarchy | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance)).Length;
+		int result = bmb((ep*)((nint)i + 4)).GetFields(System.Reflection.BindingFlags.FlattenHierarchy | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance).Length;
 		return result;
 	}
 	internal static unsafe int bkr(CDotNetType* i)
 	{
-		int result = ((System.Array)bmb((ep*)((nint)i + 4)).GetProperties(System.Reflection.BindingFlags.FlattenHierarchy | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance)).Length;
+		int result = bmb((ep*)((nint)i + 4)).GetProperties(System.Reflection.BindingFlags.FlattenHierarchy | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance).Length;
 		return result;
 	}
 	internal static unsafe int bkt(CDotNetType* i)
 	{
 		System.Reflection.MethodInfo[] gcMethods = null;
 		gcMethods = bko(i);
-		int localResult = ((System.Array)gcMethods).Length;
+		int localResult = gcMethods.Length;
 		return localResult;
 	}
 	internal static unsafe int bkv(CDotNetType* i)
 	{
-		int result = ((System.Array)bmb((ep*)((nint)i + 4)).GetConstructors(System.Reflection.BindingFlags.FlattenHierarchy | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance)).Length;
+		int result = bmb((ep*)((nint)i + 4)).GetConstructors(System.Reflection.BindingFlags.FlattenHierarchy | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Instance).Length;
 		return result;
 	}
 	internal static unsafe int bkx(CDotNetType* i)
@@ -2416,7 +2416,7 @@ internal partial class Module1
 	internal static unsafe int bky(CDotNetType* i)
 	{
 		int num2;
-		var result = ((System.Array)bmb((ep*)((nint)i + 4)).GetNestedTypes()).Length;
+		var result = bmb((ep*)((nint)i + 4)).GetNestedTypes().Length;
 		num2 = result;
 		return num2;
 	}
@@ -2482,7 +2482,7 @@ internal partial class Module1
 	{
 		object[] gcParametres = null;
 		object o;
-		var objet2 = ((object)(null));
+		object objet2 = null;
 		var parameterInfos = pclConstructorInfo.GetParameters();
 		gcParametres = blu(pclPile, nNbParamPile, parameterInfos, pstOperation);
 		if (nNbParamPile > 0 && gcParametres is null)
@@ -2513,12 +2513,12 @@ internal partial class Module1
 	}
 	internal static unsafe int blm(CDotNetType* i, char* pszNom, CSLevel* pclPile, int nDimension, int* pnTabDimension, STOperationDotNet* pstOperation)
 	{
-		int result = blo(i, (string)(null), pszNom, pclPile, nDimension, pnTabDimension, pstOperation);
+		int result = blo(i, null, pszNom, pclPile, nDimension, pnTabDimension, pstOperation);
 		return result;
 	}
 	internal static unsafe int bln(CDotNetType* i, char* pszNom, CSLevel* pclPile, int nDimension, int* pnTabDimension, STOperationDotNet* pstOperation)
 	{
-		int result = blr(i, (string)(null), pszNom, pclPile, nDimension, pnTabDimension, pstOperation);
+		int result = blr(i, null, pszNom, pclPile, nDimension, pnTabDimension, pstOperation);
 		return result;
 	}
 	internal static unsafe object[] blu(CSLevel* pclPile, int nNbVar, System.Reflection.ParameterInfo[] gcTabTypes, STOperationDotNet* pstOperation)
@@ -2633,7 +2633,7 @@ internal partial class Module1
 	internal static unsafe ep* bfz(ep* i)
 	{
 		ep* result;
-		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)));
+		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		result = i;
 		return result;
@@ -2645,7 +2645,7 @@ internal partial class Module1
 		ep* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(gcType);
+		gcHandle.Target = gcType;
 		result = i;
 		return result;
 	}
@@ -2661,7 +2661,7 @@ internal partial class Module1
 	internal static unsafe ga* bmc(ga* i, System.Reflection.MethodInfo[] gcTabMethodInfo)
 	{
 		ga* result;
-		nint ptr = (nint)System.Runtime.InteropServices.GCHandle.Alloc((object)(gcTabMethodInfo));
+		nint ptr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(gcTabMethodInfo);
 		*(int*)i = (int)ptr.ToPointer();
 		result = i;
 		return result;
@@ -2682,7 +2682,7 @@ internal partial class Module1
 		ga* result;
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(gcTabMethodInfo);
+		gcHandle.Target = gcTabMethodInfo;
 		result = i;
 		return result;
 	}
@@ -2751,15 +2751,15 @@ internal partial class Module1
 	}
 	internal static void bmj(System.Exception innerException, System.Exception nestedException)
 	{
-		throw new b.ModuleLoadExceptionHandlerException((string)"A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+		throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
 	}
 	internal static void bmk(string errorMessage)
 	{
-		throw new b.ModuleLoadException((string)errorMessage);
+		throw new b.ModuleLoadException(errorMessage);
 	}
 	internal static void bmk(string errorMessage, System.Exception innerException)
 	{
-		throw new b.ModuleLoadException((string)errorMessage, innerException);
+		throw new b.ModuleLoadException(errorMessage, innerException);
 	}
 	internal static void bml(System.EventHandler handler)
 	{
@@ -2774,7 +2774,7 @@ internal partial class Module1
 	[System.Security.SecuritySafeCritical]
 	internal static unsafe int bmp(void* cookie)
 	{
-		System.GC.KeepAlive((object)(2147483647));
+		System.GC.KeepAlive(int.MaxValue);
 		return 0;
 	}
 	[SecuritySafeCritical]
@@ -2835,15 +2835,15 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static unsafe void bnd(b.LanguageSupport* i)
 	{
-		bnt((gd*)i, (string)("The C++ module failed to load while attempting to initialize the default appdomain.\n"));
+		bnt((gd*)i, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		bmu();
 	}
 	[SecurityCritical]
 	[System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe void bnh(b.LanguageSupport* i)
 	{
-		bnt((gd*)i, (string)("The C++ module failed to load during registration for the unload events.\n"));
-		bml((System.EventHandler)new System.EventHandler(bnm));
+		bnt((gd*)i, "The C++ module failed to load during registration for the unload events.\n");
+		bml(new System.EventHandler(bnm));
 	}
 	[SecurityCritical]
 	internal static void bnj()
@@ -2922,7 +2922,7 @@ internal partial class Module1
 		System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
-			bnt((gd*)i, (string)("The C++ module failed to load.\n"));
+			bnt((gd*)i, "The C++ module failed to load.\n");
 			System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 			try
 			{
@@ -2950,7 +2950,7 @@ internal partial class Module1
 	internal static unsafe gd* bnr(gd* i)
 	{
 		gd* result;
-		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(((object)(null)));
+		var intPtr = (nint)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)i = (int)intPtr.ToPointer();
 		result = i;
 		return result;
@@ -2970,7 +2970,7 @@ internal partial class Module1
 	{
 		nint target = new nint((int)*(int*)i);
 		var gcHandle = (System.Runtime.InteropServices.GCHandle)target;
-		gcHandle.Target = (object)(s);
+		gcHandle.Target = s;
 		return i;
 	}
 	[System.Security.SecuritySafeCritical]
@@ -2996,7 +2996,7 @@ internal partial class Module1
 	internal static unsafe void bnw(object value)
 	{
 		aup = null;
-		bnx((object)(value));
+		bnx(value);
 		return;
 	}
 	[SecuritySafeCritical]
@@ -3021,7 +3021,7 @@ internal partial class Module1
 	{
 		if (boa() is not true)
 		{
-			bnw((object)(new object()));
+			bnw(new object());
 			auq = 0;
 		}
 		auq = auq + 1;
@@ -3042,14 +3042,14 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static void bod()
 	{
-		System.Threading.Monitor.Enter((object)bny());
+		System.Threading.Monitor.Enter(bny());
 		return;
 	}
 	[System.Diagnostics.DebuggerStepThrough]
 	[SecurityCritical]
 	internal static void boe()
 	{
-		System.Threading.Monitor.Exit((object)bny());
+		System.Threading.Monitor.Exit(bny());
 		return;
 	}
 	[System.Diagnostics.DebuggerStepThrough]
