@@ -680,20 +680,17 @@ internal partial class Module1
 	}
 	internal static unsafe void ayk(char* pszErrorMsg)
 	{
-		string text = null;
-		text = ayv(pszErrorMsg);
+		string text = ayv(pszErrorMsg);
 		throw new System.Exception(text);
 	}
 	internal static unsafe void ayl(System.Reflection.Assembly pCallingAssembly, CTString* clstrPath)
 	{
-		string str = null;
-		str = pCallingAssembly.Location;
+		string str = pCallingAssembly.Location;
 		ayu(clstrPath, str);
 	}
 	internal static unsafe void aym(CTString* cszMessage, System.Exception pEx)
 	{
-		string str = null;
-		str = pEx.ToString();
+		string str = pEx.ToString();
 		ayu(cszMessage, str);
 	}
 	internal static unsafe void ayn(CTString* cszMessage, System.Exception pEx)
@@ -723,8 +720,7 @@ internal partial class Module1
 	{
 		object result;
 		var netDateTime = new System.DateTime(brh((CDateTimeBase*)pclWLDateTime), bri((CDateTimeBase*)pclWLDateTime), brj((CDateTimeBase*)pclWLDateTime), brk((CDateTimeBase*)pclWLDateTime), brl((CDateTimeBase*)pclWLDateTime), brm((CDateTimeBase*)pclWLDateTime), brn((CDateTimeBase*)pclWLDateTime));
-		System.DateTime netDateTime2 = netDateTime;
-		result = netDateTime2;
+		result = netDateTime;
 		return result;
 	}
 	internal static unsafe void ayu(CTString* clOut, string clIn)
@@ -750,20 +746,14 @@ internal partial class Module1
 	}
 	internal static unsafe string ayv(sbyte* pszIn)
 	{
-		string text = null;
-		string result;
 		nint ptr = new nint((void*)pszIn);
-		text = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(ptr);
-		result = text;
+		string result = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(ptr);
 		return result;
 	}
 	internal static unsafe string ayv(char* pszIn)
 	{
-		string text = null;
-		string result;
 		nint ptr = new nint((void*)pszIn);
-		text = System.Runtime.InteropServices.Marshal.PtrToStringUni(ptr);
-		result = text;
+		string result = System.Runtime.InteropServices.Marshal.PtrToStringUni(ptr);
 		return result;
 	}
 	internal static unsafe int ayx(int nDimNbr, int* tabDimPosWL, int[] gctabDimPosNet, int* tabDimStart, int* tabDimStop)
@@ -789,14 +779,13 @@ internal partial class Module1
 	}
 	internal static unsafe System.Array ayy(CWLCommunArray* pclWLArray, IVMExterne* piVM, CXError* pclError, System.Type pgcTypeElt)
 	{
-		System.Array forReversedResult;
+		System.Array result;
 		int i;
 		int num;
-		var result = ((System.Array)null);
 		num = bqh(pclWLArray);
 		if (num == 0)
 		{
-			forReversedResult = null;
+			result = null;
 		}
 		else
 		{
@@ -812,9 +801,8 @@ internal partial class Module1
 			}
 			result = System.Array.CreateInstance(pgcTypeElt, array);
 			ayy(result, pclWLArray, piVM, pclError, pgcTypeElt);
-			forReversedResult = result;
 		}
-		return forReversedResult;
+		return result;
 	}
 	internal static System.Type aza(ushort eType)
 	{
@@ -896,22 +884,19 @@ internal partial class Module1
 	}
 	internal static unsafe ushort azb(object pObject, IVMExterne* piVM, CXError* pclError, void* pVal, int* pbSpecial)
 	{
-		ushort forReversedResult;
+		ushort result;
 		System.Type type = null;
 		if (pObject != null)
 		{
 			type = pObject.GetType();
 		}
-		forReversedResult = azb(pObject, type, piVM, pclError, pVal, pbSpecial);
-		return forReversedResult;
+		result = azb(pObject, type, piVM, pclError, pVal, pbSpecial);
+		return result;
 	}
 	internal static System.Array azf(object pNetObject)
 	{
-		System.Array forReversedResult;
-		System.Array array = null;
-		array = pNetObject as System.Array;
-		forReversedResult = array;
-		return forReversedResult;
+		System.Array result = pNetObject as System.Array;
+		return result;
 	}
 	[System.Security.SecuritySafeCritical]
 	internal static unsafe object azh(eq* i)
@@ -937,8 +922,7 @@ internal partial class Module1
 	}
 	internal static unsafe int azo(CDotNetStream* i, void* pBuffer, uint dwSize, uint* pdwRead)
 	{
-		byte[] buffer = null;
-		buffer = new byte[(int)dwSize];
+		byte[] buffer = new byte[(int)dwSize];
 		var num = azx((et*)((nint)i + 12)).Read(buffer, 0, (int)dwSize);
 		if (pdwRead != null)
 		{
@@ -1055,7 +1039,6 @@ internal partial class Module1
 	{
 		string location;
 		System.Reflection.Assembly assembly = null;
-		location = null;
 		if (bpz((CTString*)((nint)i + 20)) is not 0)
 		{
 			assembly = bas((ex*)((nint)i + 4));
@@ -1069,7 +1052,6 @@ internal partial class Module1
 	{
 		string fullName;
 		System.Reflection.Assembly assembly = null;
-		fullName = null;
 		if (bpz((CTString*)((nint)i + 12)) is not 0)
 		{
 			assembly = bas((ex*)((nint)i + 4));
@@ -1106,8 +1088,7 @@ internal partial class Module1
 		{
 			result = 0;
 		}
-		int localResult = result;
-		return localResult;
+		return result;
 	}
 	[System.Security.SecuritySafeCritical]
 	[System.Diagnostics.DebuggerStepThrough]
@@ -1358,16 +1339,14 @@ internal partial class Module1
 		var dotNetInstance = (CDotNetInstance*)piObjet;
 		num = azb(ayg(dotNetInstance), (IVMExterne*)*(int*)((nint)pstOperation + 4), (CXError*)*(int*)((nint)pstOperation + 8), pclPile, (int*)((nint)pclPile + 28));
 		bqf((CTypeCommun*)((nint)pclPile + 20), num);
-		int flag;
 		if (num is 72)
 		{
-			flag = 0;
+			result = 0;
 		}
 		else
 		{
-			flag = 1;
+			result = 1;
 		}
-		result = flag;
 		return result;
 	}
 	internal static unsafe void bcn(CDotNetField* i)
@@ -1564,8 +1543,7 @@ internal partial class Module1
 	}
 	internal static unsafe int bdv(CDotNetFinder* i, char* pszDir)
 	{
-		string path = null;
-		path = ayv(pszDir);
+		string path = ayv(pszDir);
 		bdw(i, path, false, true);
 		int result = 1;
 		return result;
@@ -1958,8 +1936,8 @@ internal partial class Module1
 		{
 			innerException = bid((fv*)((nint)i - 8 + 16));
 		}
-		IDotNetInstance* result2 = bhs(innerException);
-		return result2;
+		IDotNetInstance* result = bhs(innerException);
+		return result;
 	}
 	internal static unsafe IDotNetInstance* bhn(CDotNetException* i)
 	{
@@ -2398,10 +2376,9 @@ internal partial class Module1
 	}
 	internal static unsafe int bkt(CDotNetType* i)
 	{
-		System.Reflection.MethodInfo[] gcMethods = null;
-		gcMethods = bko(i);
-		int localResult = gcMethods.Length;
-		return localResult;
+		System.Reflection.MethodInfo[] gcMethods = bko(i);
+		int result = gcMethods.Length;
+		return result;
 	}
 	internal static unsafe int bkv(CDotNetType* i)
 	{
@@ -2415,15 +2392,12 @@ internal partial class Module1
 	}
 	internal static unsafe int bky(CDotNetType* i)
 	{
-		int num2;
 		var result = bmb((ep*)((nint)i + 4)).GetNestedTypes().Length;
-		num2 = result;
-		return num2;
+		return result;
 	}
 	internal static unsafe System.Reflection.MethodInfo blb(CDotNetType* i, STMethodeDotNet* pstMethode, System.Type[] tabTypeParametre, STOperationDotNet* pstOperation)
 	{
-		System.Reflection.MethodInfo methodInfo = null;
-		methodInfo = ble(i, pstMethode, tabTypeParametre, pstOperation);
+		System.Reflection.MethodInfo methodInfo = ble(i, pstMethode, tabTypeParametre, pstOperation);
 		System.Reflection.MethodInfo result;
 		if (methodInfo is not null)
 		{
@@ -2472,35 +2446,30 @@ internal partial class Module1
 	}
 	internal static unsafe System.Reflection.MethodInfo blf(CDotNetType* i, char* pszNomMethode, CSLevel* pclPile, int nNbParamPile, STOperationDotNet* pstOperation)
 	{
-		System.Reflection.MethodInfo forReversedResult;
-		System.Type[] gcTabType = null;
-		gcTabType = blw(i, pclPile, nNbParamPile, pstOperation);
-		forReversedResult = blf(i, pszNomMethode, gcTabType, nNbParamPile, pstOperation);
-		return forReversedResult;
+		System.Reflection.MethodInfo result;
+		System.Type[] gcTabType = blw(i, pclPile, nNbParamPile, pstOperation);
+		result = blf(i, pszNomMethode, gcTabType, nNbParamPile, pstOperation);
+		return result;
 	}
 	internal static unsafe object bli(CDotNetType* i, System.Reflection.ConstructorInfo pclConstructorInfo, CSLevel* pclPile, int nNbParamPile, STOperationDotNet* pstOperation)
 	{
-		object[] gcParametres = null;
 		object o;
-		object objet2 = null;
 		var parameterInfos = pclConstructorInfo.GetParameters();
-		gcParametres = blu(pclPile, nNbParamPile, parameterInfos, pstOperation);
+		object[] gcParametres = blu(pclPile, nNbParamPile, parameterInfos, pstOperation);
 		if (nNbParamPile > 0 && gcParametres is null)
 		{
 			o = null;
 		}
 		else
 		{
-			objet2 = pclConstructorInfo.Invoke(gcParametres);
-			o = objet2;
+			o = pclConstructorInfo.Invoke(gcParametres);
 		}
 		return o;
 	}
 	internal static unsafe object bli(CDotNetType* i, CSLevel* pclPile, int nNbParamPile, STOperationDotNet* pstOperation)
 	{
 		object result;
-		System.Reflection.ConstructorInfo pclConstructorInfo = null;
-		pclConstructorInfo = bll(i, pclPile, nNbParamPile, pstOperation);
+		System.Reflection.ConstructorInfo pclConstructorInfo = bll(i, pclPile, nNbParamPile, pstOperation);
 		if (pclConstructorInfo is null)
 		{
 			result = null;
@@ -2524,30 +2493,29 @@ internal partial class Module1
 	internal static unsafe object[] blu(CSLevel* pclPile, int nNbVar, System.Reflection.ParameterInfo[] gcTabTypes, STOperationDotNet* pstOperation)
 	{
 		var num = 0;
-		object[] gcTabParametre = null;
-		gcTabParametre = new object[nNbVar];
+		object[] gcTabParametre = new object[nNbVar];
 		if (gcTabTypes is not null)
 		{
 			for (num = 0; num < nNbVar; num++)
 			{
-				object result = null;
-				if (blv(ref result, (CSLevel*)((nint)pclPile - (nNbVar - num) * 32), gcTabTypes[num].ParameterType, pstOperation) == 0)
+				object value = null;
+				if (blv(ref value, (CSLevel*)((nint)pclPile - (nNbVar - num) * 32), gcTabTypes[num].ParameterType, pstOperation) == 0)
 				{
 					return null;
 				}
-				gcTabParametre[num] = result;
+				gcTabParametre[num] = value;
 			}
 		}
 		else
 		{
 			for (num = 0; num < nNbVar; num++)
 			{
-				object result2 = null;
-				if (blv(ref result2, (CSLevel*)((nint)pclPile - (nNbVar - num) * 32), null, pstOperation) == 0)
+				object value = null;
+				if (blv(ref value, (CSLevel*)((nint)pclPile - (nNbVar - num) * 32), null, pstOperation) == 0)
 				{
 					return null;
 				}
-				gcTabParametre[num] = result2;
+				gcTabParametre[num] = value;
 			}
 		}
 		return gcTabParametre;
@@ -2607,7 +2575,6 @@ internal partial class Module1
 			ushort type = btv(pclPile);
 			if (type == 65024)
 			{
-				gcObj = null;
 				if (bly(ref gcObj, (uint) *(int*)pclPile, null, pstOperation) == 0)
 				{
 					result = null;
@@ -2768,8 +2735,8 @@ internal partial class Module1
 	[System.Security.SecuritySafeCritical]
 	internal static unsafe System.Guid bmm(_GUID* guid)
 	{
-		var guid2 = new System.Guid(*(uint*)guid, *(ushort*)((nint)guid + 4), *(ushort*)((nint)guid + 6), *(byte*)((nint)guid + 8), *(byte*)((nint)guid + 9), *(byte*)((nint)guid + 10), *(byte*)((nint)guid + 11), *(byte*)((nint)guid + 12), *(byte*)((nint)guid + 13), *(byte*)((nint)guid + 14), *(byte*)((nint)guid + 15));
-		return guid2;
+		var result = new System.Guid(*(uint*)guid, *(ushort*)((nint)guid + 4), *(ushort*)((nint)guid + 6), *(byte*)((nint)guid + 8), *(byte*)((nint)guid + 9), *(byte*)((nint)guid + 10), *(byte*)((nint)guid + 11), *(byte*)((nint)guid + 12), *(byte*)((nint)guid + 13), *(byte*)((nint)guid + 14), *(byte*)((nint)guid + 15));
+		return result;
 	}
 	[System.Security.SecuritySafeCritical]
 	internal static unsafe int bmp(void* cookie)
@@ -3096,7 +3063,6 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static unsafe int _atexit_helper(delegate*<void> func, uint* __pexit_list_size, void*** __ponexitend_e, void*** __ponexitbegin_e)
 	{
-		bool flag = true;
 		void** begin;
 		void** end;
 		delegate*<void> added = null;
@@ -3104,7 +3070,7 @@ internal partial class Module1
 		{
 			return -1;
 		}
-		if (bof() == flag)
+		if (bof())
 		{
 			try
 			{
@@ -3175,9 +3141,8 @@ internal partial class Module1
 	[System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe int _initatexit_m()
 	{
-		bool flag = true;
 		int num = 0;
-		if (boh() == flag)
+		if (boh())
 		{
 			var intPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
 			aun = (void**)EncodePointer(intPtr.ToPointer());
@@ -3191,8 +3156,7 @@ internal partial class Module1
 	[System.Diagnostics.DebuggerStepThrough]
 	internal static unsafe int _initatexit_app_domain()
 	{
-		bool flag = true;
-		if (boh() == flag)
+		if (boh())
 		{
 			var intPtr = System.Runtime.InteropServices.Marshal.AllocHGlobal(128);
 			__onexitbegin_app_domain = (void**)EncodePointer(intPtr.ToPointer());
