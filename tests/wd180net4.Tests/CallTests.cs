@@ -28,7 +28,7 @@ public unsafe class CallTests
 {
 	static CSLevel* Stack(params object[] values)
 	{
-		var stack = (CSLevel*)Module1.@new((uint)((values.Length + 1) * 32));
+		var stack = (CSLevel*)Module1.@new((uint)((values.Length + 1) * sizeof(CSLevel)));
 		for (var n = 0; n < values.Length; n++)
 		{
 			var level = stack + n;

@@ -78,7 +78,7 @@ public unsafe class ConvertTests
 		var dims = (int*)Module1.@new(8);
 		dims[0] = 2;
 		dims[1] = 3;
-		var elements = (CSLevel*)Module1.@new(6 * 32);
+		var elements = (CSLevel*)Module1.@new((uint)(6 * sizeof(CSLevel)));
 		for (var n = 0; n < 6; n++)
 		{
 			Module1.bqf((CTypeCommun*)((byte*)(elements + n) + 20), 8);

@@ -30,7 +30,7 @@ public unsafe class MemberTests
 
 	static CSLevel* Int(int value)
 	{
-		var level = (CSLevel*)Module1.@new(64);
+		var level = (CSLevel*)Module1.@new((uint)(2 * sizeof(CSLevel)));
 		Module1.bqf((CTypeCommun*)((byte*)level + 20), 8);
 		*(int*)level = value;
 		return level;

@@ -13,7 +13,7 @@ public unsafe class StreamTests
 	public void ReadsAStreamMadeByANetCallAsAVmStream()
 	{
 		var operation = Vm.Operation();
-		var pile = (CSLevel*)Module1.@new(64) + 1;
+		var pile = (CSLevel*)Module1.@new((uint)(2 * sizeof(CSLevel))) + 1;
 		Module1.bqf((CTypeCommun*)((byte*)(pile - 1) + 20), 16);
 		Module1.ayu((CTString*)(pile - 1), "hello world");
 		fixed (char* make = "Make")

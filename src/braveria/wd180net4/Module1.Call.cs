@@ -71,7 +71,7 @@ internal partial class Module1
 		var pclError = (CXError*)*(int*)((nint)pstOperation + 8);
 		for (var num = 0; num < nNbParamPile; num++)
 		{
-			if (gcTabParametre[num].ParameterType.IsByRef && bhr(gcParametres[num], piVM, pclError, (CSLevel*)((nint)pclPile - (nNbParamPile - num) * 32)) == 0)
+			if (gcTabParametre[num].ParameterType.IsByRef && bhr(gcParametres[num], piVM, pclError, (CSLevel*)((nint)pclPile - (nNbParamPile - num) * sizeof(CSLevel))) == 0)
 			{
 				return 0;
 			}

@@ -50,13 +50,13 @@ internal partial class Module1
 			if (nDimension > 0)
 			{
 				var array = (System.Array)(field is not null ? field.GetValue(null) : property.GetValue(null, null));
-				if (blv(ref value, (CSLevel*)((nint)pclPile - 32), array.GetType().GetElementType(), pstOperation) == 0)
+				if (blv(ref value, (CSLevel*)((nint)pclPile - sizeof(CSLevel)), array.GetType().GetElementType(), pstOperation) == 0)
 				{
 					return 0;
 				}
 				array.SetValue(value, bls(array, nDimension, pnTabDimension));
 			}
-			else if (blv(ref value, (CSLevel*)((nint)pclPile - 32), field is not null ? field.FieldType : property.PropertyType, pstOperation) == 0)
+			else if (blv(ref value, (CSLevel*)((nint)pclPile - sizeof(CSLevel)), field is not null ? field.FieldType : property.PropertyType, pstOperation) == 0)
 			{
 				return 0;
 			}

@@ -19,8 +19,8 @@ internal partial class Module1
 	internal static unsafe void** aun;
 	[System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static unsafe void** auo;
-	internal static uint __native_dllmain_reason = unchecked((uint)(-1));
-	internal static uint __native_vcclrit_reason = unchecked((uint)(-1));
+	internal static uint __native_dllmain_reason = uint.MaxValue;
+	internal static uint __native_vcclrit_reason = uint.MaxValue;
 	internal static __enative_startup_state __native_startup_state;
 	[SecuritySafeCritical]
 	static unsafe Module1()

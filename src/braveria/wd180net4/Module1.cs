@@ -917,7 +917,7 @@ internal partial class Module1
 	}
 	internal static unsafe int azk(CDotNetStream* i)
 	{
-		int result = -2147483648;
+		int result = int.MinValue;
 		return result;
 	}
 	internal static unsafe int azo(CDotNetStream* i, void* pBuffer, uint dwSize, uint* pdwRead)
@@ -2499,7 +2499,7 @@ internal partial class Module1
 			for (num = 0; num < nNbVar; num++)
 			{
 				object value = null;
-				if (blv(ref value, (CSLevel*)((nint)pclPile - (nNbVar - num) * 32), gcTabTypes[num].ParameterType, pstOperation) == 0)
+				if (blv(ref value, (CSLevel*)((nint)pclPile - (nNbVar - num) * sizeof(CSLevel)), gcTabTypes[num].ParameterType, pstOperation) == 0)
 				{
 					return null;
 				}
@@ -2511,7 +2511,7 @@ internal partial class Module1
 			for (num = 0; num < nNbVar; num++)
 			{
 				object value = null;
-				if (blv(ref value, (CSLevel*)((nint)pclPile - (nNbVar - num) * 32), null, pstOperation) == 0)
+				if (blv(ref value, (CSLevel*)((nint)pclPile - (nNbVar - num) * sizeof(CSLevel)), null, pstOperation) == 0)
 				{
 					return null;
 				}
@@ -2553,7 +2553,7 @@ internal partial class Module1
 		var typeArray = new System.Type[nNbVar];
 		for (num = 0; num < nNbVar; num++)
 		{
-			gcType = blx(i, (CSLevel*)((nint)pclPile - (nNbVar - num) * 32), pstOperation);
+			gcType = blx(i, (CSLevel*)((nint)pclPile - (nNbVar - num) * sizeof(CSLevel)), pstOperation);
 			if (gcType is null)
 			{
 				return null;
@@ -2680,7 +2680,7 @@ internal partial class Module1
 	internal static bool bmi()
 	{
 		int num;
-		if (__native_dllmain_reason == unchecked((uint)(-1)))
+		if (__native_dllmain_reason == uint.MaxValue)
 		{
 			num = 0;
 		}
@@ -2693,7 +2693,7 @@ internal partial class Module1
 			return true;
 		}
 		int num2;
-		if (__native_vcclrit_reason == unchecked((uint)(-1)))
+		if (__native_vcclrit_reason == uint.MaxValue)
 		{
 			num2 = 0;
 		}
