@@ -2679,42 +2679,15 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool bmi()
 	{
-		int num;
 		if (__native_dllmain_reason == uint.MaxValue)
 		{
-			num = 0;
+			return true;
 		}
-		else
-		{
-			num = 1;
-		}
-		if ((byte)num == 0)
+		if (__native_vcclrit_reason != uint.MaxValue)
 		{
 			return true;
 		}
-		int num2;
-		if (__native_vcclrit_reason == uint.MaxValue)
-		{
-			num2 = 0;
-		}
-		else
-		{
-			num2 = 1;
-		}
-		if ((byte)num2 != 0)
-		{
-			return true;
-		}
-		int result;
-		if (__native_dllmain_reason != 1u && __native_dllmain_reason != 0u)
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return (byte)result != 0;
+		return __native_dllmain_reason != 1u && __native_dllmain_reason != 0u;
 	}
 	internal static void bmj(System.Exception innerException, System.Exception nestedException)
 	{
@@ -2748,16 +2721,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool bms()
 	{
-		int result;
-		if ((bmq() && !auc) || (bmr() && !aue && (int)__native_startup_state == 0))
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return (byte)result != 0;
+		return (bmq() && !auc) || (bmr() && !aue && __native_startup_state == __enative_startup_state.__uninitialized);
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool bmt()
@@ -2971,16 +2935,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool boa()
 	{
-		int result;
-		if (bny() is null)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return bny() is not null;
 	}
 	[System.Diagnostics.DebuggerStepThrough]
 	[SecurityCritical]
