@@ -80,9 +80,9 @@ internal partial class Module1
 	}
 	internal static unsafe int bhr(object gcValue, IVMExterne* piVM, CXError* pclError, CSLevel* pclNiveau)
 	{
-		ushort num = azb(gcValue, piVM, pclError, (void*)pclNiveau, (int*)((nint)pclNiveau + 28));
-		bqf((CTypeCommun*)((nint)pclNiveau + 20), num);
-		return num is 72 ? 0 : 1;
+		ushort code = azb(gcValue, piVM, pclError, pclNiveau, (int*)((nint)pclNiveau + 28));
+		bqf((CTypeCommun*)((nint)pclNiveau + 20), code);
+		return code is 72 ? 0 : 1;
 	}
 	internal static unsafe void bht(CXError* pclError, System.Exception pEx, char* pszTypeName, char* pszMethodName, char* pszParameters)
 	{

@@ -8,9 +8,9 @@ internal partial class Module1
 	}
 	internal static unsafe void ayy(System.Array gcArray, CWLCommunArray* pclWLArray, IVMExterne* piVM, CXError* pclError, System.Type pgcTypeElt)
 	{
-		int num = gcArray.Rank;
-		int* tabDimPosWL = stackalloc int[num], tabDimStart = stackalloc int[num], tabDimStop = stackalloc int[num];
-		var gctabDimPosNet = new int[num];
+		int rank = gcArray.Rank;
+		int* tabDimPosWL = stackalloc int[rank], tabDimStart = stackalloc int[rank], tabDimStop = stackalloc int[rank];
+		var gctabDimPosNet = new int[rank];
 		byte* operation = stackalloc byte[sizeof(STOperationDotNet)];
 		*(int*)(operation + 4) = (int)piVM;
 		*(int*)(operation + 8) = (int)pclError;
@@ -27,7 +27,7 @@ internal partial class Module1
 			}
 			gcArray.SetValue(value, gctabDimPosNet);
 		}
-		while (ayx(num, tabDimPosWL, gctabDimPosNet, tabDimStart, tabDimStop) != 0);
+		while (ayx(rank, tabDimPosWL, gctabDimPosNet, tabDimStart, tabDimStop) != 0);
 	}
 	internal static unsafe ushort azb(object pObject, System.Type pgcType, IVMExterne* piVM, CXError* pclError, void* pVal, int* pbSpecial)
 	{
@@ -77,16 +77,16 @@ internal partial class Module1
 			*(int*)pVal = (int)bem((CDotNetInstance*)@new((uint)sizeof(CDotNetInstance)), pObject);
 			return 65024;
 		}
-		int num = array.Rank;
+		int rank = array.Rank;
 		var pclWLArray = (CWLCommunArray*)@new((uint)sizeof(CWLCommunArray));
-		var dims = (int*)@new((uint)(num * 4));
-		int* tabDimPosWL = stackalloc int[num], tabDimStart = stackalloc int[num], tabDimStop = stackalloc int[num];
-		var gctabDimPosNet = new int[num];
-		for (var i = 0; i < num; i++)
+		var dims = (int*)@new((uint)(rank * 4));
+		int* tabDimPosWL = stackalloc int[rank], tabDimStart = stackalloc int[rank], tabDimStop = stackalloc int[rank];
+		var gctabDimPosNet = new int[rank];
+		for (var i = 0; i < rank; i++)
 		{
 			dims[i] = array.GetLength(i);
 		}
-		*(int*)pclWLArray = num;
+		*(int*)pclWLArray = rank;
 		*(int*)((nint)pclWLArray + 4) = (int)dims;
 		*(ushort*)((nint)pclWLArray + 8) = azc(pgcType.GetElementType());
 		*(int*)((nint)pclWLArray + 12) = (int)@new((uint)(array.Length * sizeof(CSLevel)));
@@ -105,7 +105,7 @@ internal partial class Module1
 			}
 			bqf((CTypeCommun*)((nint)level + 20), code);
 		}
-		while (ayx(num, tabDimPosWL, gctabDimPosNet, tabDimStart, tabDimStop) != 0);
+		while (ayx(rank, tabDimPosWL, gctabDimPosNet, tabDimStart, tabDimStop) != 0);
 		return 31;
 	}
 	internal static unsafe int azg(System.Array gcArray, int* tabDimPosWL, int[] gctabDimPosNet, int* tabDimStart, int* tabDimStop)

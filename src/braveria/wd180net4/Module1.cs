@@ -727,22 +727,22 @@ internal partial class Module1
 	{
 		char* ptr = (char*)System.Runtime.InteropServices.Marshal.StringToHGlobalUni(clIn);
 		bpy(clOut, ptr);
-		nint freeHGlobal = new nint((void*)ptr);
-		System.Runtime.InteropServices.Marshal.FreeHGlobal(freeHGlobal);
+		nint hglobal = new nint((void*)ptr);
+		System.Runtime.InteropServices.Marshal.FreeHGlobal(hglobal);
 	}
 	internal static unsafe void ayu(h* pclOut, string clIn)
 	{
 		sbyte* ptr = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(clIn);
 		bqm(pclOut, ptr);
-		nint freeHGlobal = new nint((void*)ptr);
-		System.Runtime.InteropServices.Marshal.FreeHGlobal(freeHGlobal);
+		nint hglobal = new nint((void*)ptr);
+		System.Runtime.InteropServices.Marshal.FreeHGlobal(hglobal);
 	}
 	internal static unsafe void ayu(c* pclOut, string clIn)
 	{
 		char* ptr = (char*)System.Runtime.InteropServices.Marshal.StringToHGlobalUni(clIn);
 		bqp(pclOut, ptr);
-		nint freeHGlobal = new nint((void*)ptr);
-		System.Runtime.InteropServices.Marshal.FreeHGlobal(freeHGlobal);
+		nint hglobal = new nint((void*)ptr);
+		System.Runtime.InteropServices.Marshal.FreeHGlobal(hglobal);
 	}
 	internal static unsafe string ayv(sbyte* pszIn)
 	{
@@ -759,8 +759,8 @@ internal partial class Module1
 	internal static unsafe int ayx(int nDimNbr, int* tabDimPosWL, int[] gctabDimPosNet, int* tabDimStart, int* tabDimStop)
 	{
 		var i = 0;
-		var flag = false;
-		for (i = 0; i < nDimNbr && !flag; i++)
+		var advanced = false;
+		for (i = 0; i < nDimNbr && !advanced; i++)
 		{
 			gctabDimPosNet[i]++;
 			tabDimPosWL[i]++;
@@ -771,10 +771,10 @@ internal partial class Module1
 			}
 			else
 			{
-				flag = true;
+				advanced = true;
 			}
 		}
-		int result = (flag) ? 1 : 0;
+		int result = (advanced) ? 1 : 0;
 		return result;
 	}
 	internal static unsafe System.Array ayy(CWLCommunArray* pclWLArray, IVMExterne* piVM, CXError* pclError, System.Type pgcTypeElt)
@@ -923,14 +923,14 @@ internal partial class Module1
 	internal static unsafe int azo(CDotNetStream* i, void* pBuffer, uint dwSize, uint* pdwRead)
 	{
 		byte[] buffer = new byte[(int)dwSize];
-		var num = azx((et*)((nint)i + 12)).Read(buffer, 0, (int)dwSize);
+		var count = azx((et*)((nint)i + 12)).Read(buffer, 0, (int)dwSize);
 		if (pdwRead != null)
 		{
-			*(int*)pdwRead = num;
+			*(int*)pdwRead = count;
 		}
 		int result;
 		nint hglobal = new nint(pBuffer);
-		System.Runtime.InteropServices.Marshal.Copy(buffer, 0, hglobal, num);
+		System.Runtime.InteropServices.Marshal.Copy(buffer, 0, hglobal, count);
 		result = 1;
 		return result;
 	}
@@ -1334,12 +1334,12 @@ internal partial class Module1
 	}
 	internal static unsafe int bcm(CDotNetExecution* i, IDotNetInstance* piObjet, CSLevel* pclPile, STOperationDotNet* pstOperation)
 	{
-		ushort num;
+		ushort code;
 		int result;
 		var dotNetInstance = (CDotNetInstance*)piObjet;
-		num = azb(ayg(dotNetInstance), (IVMExterne*)*(int*)((nint)pstOperation + 4), (CXError*)*(int*)((nint)pstOperation + 8), pclPile, (int*)((nint)pclPile + 28));
-		bqf((CTypeCommun*)((nint)pclPile + 20), num);
-		if (num is 72)
+		code = azb(ayg(dotNetInstance), (IVMExterne*)*(int*)((nint)pstOperation + 4), (CXError*)*(int*)((nint)pstOperation + 8), pclPile, (int*)((nint)pclPile + 28));
+		bqf((CTypeCommun*)((nint)pclPile + 20), code);
+		if (code is 72)
 		{
 			result = 0;
 		}
@@ -1516,10 +1516,10 @@ internal partial class Module1
 		var num = 0;
 		for (num = 0; num < bsz((CTableauDeBuffer*)((nint)i + 4)); num++)
 		{
-			var ptr = (CDotNetFinder.CAssemblyInfo*)*(int*)bsu((ek*)((nint)i + 4), num);
-			if (ptr != null)
+			var info = (CDotNetFinder.CAssemblyInfo*)*(int*)bsu((ek*)((nint)i + 4), num);
+			if (info != null)
 			{
-				bds(ptr, 1u);
+				bds(info, 1u);
 			}
 		}
 		bsx((CTableauDeBuffer*)((nint)i + 4));
@@ -1613,14 +1613,14 @@ internal partial class Module1
 			}
 		}
 		bsz((CTableauDeBuffer*)((nint)i + 32));
-		var num2 = bsz((CTableauDeBuffer*)((nint)i + 4));
+		var assemblyCount = bsz((CTableauDeBuffer*)((nint)i + 4));
 		var num = 0;
-		for (num = 0; num < num2; num++)
+		for (num = 0; num < assemblyCount; num++)
 		{
-			var ptr2 = (CDotNetAssembly*)*(int*)btl((en*)((nint)i + 4), num);
-			if (ptr2 != null)
+			var assembly = (CDotNetAssembly*)*(int*)btl((en*)((nint)i + 4), num);
+			if (assembly != null)
 			{
-				baa(ptr2, 1u);
+				baa(assembly, 1u);
 			}
 		}
 		bsx((CTableauDeBuffer*)((nint)i + 4));
@@ -1863,12 +1863,12 @@ internal partial class Module1
 	{
 		int result;
 		object[] gcParametres = null;
-		object objectObj = null;
-		System.Reflection.ParameterInfo[] array = gcMethod.GetParameters();
+		object gcResult = null;
+		System.Reflection.ParameterInfo[] gcTabParametre = gcMethod.GetParameters();
 		var failed = false;
 		try
 		{
-			gcParametres = blu(pclPile, nNbParamPile, array, pstOperation);
+			gcParametres = blu(pclPile, nNbParamPile, gcTabParametre, pstOperation);
 			if (nNbParamPile > 0 && gcParametres == null)
 			{
 				failed = true;
@@ -1883,7 +1883,7 @@ internal partial class Module1
 		{
 			try
 			{
-				objectObj = gcMethod.Invoke(gcObj, gcParametres);
+				gcResult = gcMethod.Invoke(gcObj, gcParametres);
 			}
 			catch (System.Exception ex)
 			{
@@ -1897,7 +1897,7 @@ internal partial class Module1
 		}
 		else
 		{
-			result = bhu(pszTypeName, pszMethodName, pszParameters, pstOperation, pclPile, nNbParamPile, bValeurRetour, objectObj, gcParametres, array);
+			result = bhu(pszTypeName, pszMethodName, pszParameters, pstOperation, pclPile, nNbParamPile, bValeurRetour, gcResult, gcParametres, gcTabParametre);
 		}
 		return result;
 	}
@@ -2572,8 +2572,8 @@ internal partial class Module1
 		}
 		else
 		{
-			ushort type = btv(pclPile);
-			if (type == 65024)
+			ushort code = btv(pclPile);
+			if (code == 65024)
 			{
 				if (bly(ref gcObj, (uint) *(int*)pclPile, null, pstOperation) == 0)
 				{
@@ -2590,7 +2590,7 @@ internal partial class Module1
 			}
 			else
 			{
-				result = aza(type);
+				result = aza(code);
 			}
 		}
 		return result;
@@ -2803,9 +2803,9 @@ internal partial class Module1
 	{
 		if (atu != 0 && System.Threading.Interlocked.Exchange(ref atk, 1) == 0)
 		{
-			bool flag = System.Threading.Interlocked.Decrement(ref auf) == 0;
+			bool lastDomain = System.Threading.Interlocked.Decrement(ref auf) == 0;
 			bnj();
-			if (flag)
+			if (lastDomain)
 			{
 				bnl();
 			}
@@ -2818,9 +2818,9 @@ internal partial class Module1
 	{
 		try
 		{
-			bool flag = System.Threading.Interlocked.Decrement(ref auf) == 0;
+			bool lastDomain = System.Threading.Interlocked.Decrement(ref auf) == 0;
 			bnj();
-			if (flag)
+			if (lastDomain)
 			{
 				bnl();
 			}
