@@ -1492,12 +1492,10 @@ internal partial class Module1
 	internal static unsafe void bdj(ej* i)
 	{
 		bdk((ek*)i);
-		return;
 	}
 	internal static unsafe void bdk(ek* i)
 	{
 		bsy((CTableauDeBuffer*)i);
-		return;
 	}
 	internal static unsafe char* bdn(CDotNetFinder.CAssemblyInfo* i)
 	{
@@ -1523,7 +1521,6 @@ internal partial class Module1
 			}
 		}
 		bsx((CTableauDeBuffer*)((nint)i + 4));
-		return;
 	}
 	internal static unsafe void* bds(CDotNetFinder.CAssemblyInfo* i, uint deletionFlags)
 	{
@@ -1539,7 +1536,6 @@ internal partial class Module1
 	internal static unsafe void bdu(CTStringFormat* i)
 	{
 		boo((CTString*)(i));
-		return;
 	}
 	internal static unsafe int bdv(CDotNetFinder* i, char* pszDir)
 	{
@@ -1624,7 +1620,6 @@ internal partial class Module1
 			}
 		}
 		bsx((CTableauDeBuffer*)((nint)i + 4));
-		return;
 	}
 	internal static unsafe void* bfe(CDotNetLoader.STNomAssemblage* i, uint deletionFlags)
 	{
@@ -1640,7 +1635,6 @@ internal partial class Module1
 	internal static unsafe void bff(CDotNetLoader.STNomAssemblage* i)
 	{
 		boo((CTString*)(i));
-		return;
 	}
 	internal static unsafe IDotNetAssembly* bfh(CDotNetLoader* i, char* pszFileName, CXError* pclErreur)
 	{
@@ -1740,22 +1734,18 @@ internal partial class Module1
 	internal static unsafe void bgk(el* i)
 	{
 		bgm((en*)i);
-		return;
 	}
 	internal static unsafe void bgl(em* i)
 	{
 		bgn((eo*)i);
-		return;
 	}
 	internal static unsafe void bgm(en* i)
 	{
 		bsy((CTableauDeBuffer*)(i));
-		return;
 	}
 	internal static unsafe void bgn(eo* i)
 	{
 		bsy((CTableauDeBuffer*)(i));
-		return;
 	}
 	internal static unsafe char* bgo(CDotNetMethod* i)
 	{
@@ -1904,12 +1894,10 @@ internal partial class Module1
 	internal static unsafe void bhj(CDotNetException* i)
 	{
 		bta((CAddRefRelease*)((nint)i - 8));
-		return;
 	}
 	internal static unsafe void bhk(CDotNetException* i)
 	{
 		btc((CAddRefRelease*)((nint)i - 8));
-		return;
 	}
 	internal static unsafe void* bhl(CDotNetException* i)
 	{
@@ -2674,7 +2662,6 @@ internal partial class Module1
 	internal static unsafe void bmh(CDotNetExecution* i)
 	{
 		*(int*)((nint)i + 4) = *(int*)((nint)i + 4) + 1;
-		return;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool bmi()
@@ -2731,37 +2718,30 @@ internal partial class Module1
 	internal static void bmv()
 	{
 		atu = 0;
-		return;
 	}
 	internal static void bmw()
 	{
 		atk = 0;
-		return;
 	}
 	internal static void bmx()
 	{
 		atp = false;
-		return;
 	}
 	internal static void bmy()
 	{
 		atx = default(b.Progress.State);
-		return;
 	}
 	internal static void bmz()
 	{
 		ats = default(b.Progress.State);
-		return;
 	}
 	internal static void bna()
 	{
 		aua = default(b.Progress.State);
-		return;
 	}
 	internal static void bnb()
 	{
 		atn = default(b.Progress.State);
-		return;
 	}
 	[SecurityCritical]
 	internal static unsafe void bnd(b.LanguageSupport* i)
@@ -2780,7 +2760,6 @@ internal partial class Module1
 	internal static void bnj()
 	{
 		_app_exit_callback();
-		return;
 	}
 	[SecurityCritical]
 	internal static unsafe int bnk(void* cookie)
@@ -2824,12 +2803,10 @@ internal partial class Module1
 			{
 				bnl();
 			}
-			return;
 		}
 		catch (System.Exception ex)
 		{
 			bmj(innerException, ex);
-			return;
 		}
 	}
 	[SecurityCritical]
@@ -2842,7 +2819,6 @@ internal partial class Module1
 	internal static unsafe void bnp(b.LanguageSupport* i)
 	{
 		bns((gd*)i);
-		return;
 	}
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	[SecurityCritical]
@@ -2864,7 +2840,6 @@ internal partial class Module1
 				completed = true;
 			}
 			bni(i);
-			return;
 		}
 		catch (System.Exception innerException)
 		{
@@ -2873,7 +2848,6 @@ internal partial class Module1
 				bnn(i, innerException);
 			}
 			bmk(bnu((gd*)i), innerException);
-			return;
 		}
 	}
 	[System.Diagnostics.DebuggerStepThrough]
@@ -2928,7 +2902,6 @@ internal partial class Module1
 	{
 		aup = null;
 		bnx(value);
-		return;
 	}
 	[SecuritySafeCritical]
 	[System.Diagnostics.DebuggerStepThrough]
@@ -2947,7 +2920,6 @@ internal partial class Module1
 			auq = 0;
 		}
 		auq = auq + 1;
-		return;
 	}
 	[SecurityCritical]
 	[System.Diagnostics.DebuggerStepThrough]
@@ -2958,21 +2930,18 @@ internal partial class Module1
 		{
 			bnz();
 		}
-		return;
 	}
 	[System.Diagnostics.DebuggerStepThrough]
 	[SecurityCritical]
 	internal static void bod()
 	{
 		System.Threading.Monitor.Enter(bny());
-		return;
 	}
 	[System.Diagnostics.DebuggerStepThrough]
 	[SecurityCritical]
 	internal static void boe()
 	{
 		System.Threading.Monitor.Exit(bny());
-		return;
 	}
 	[System.Diagnostics.DebuggerStepThrough]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -3013,7 +2982,6 @@ internal partial class Module1
 	internal static void boi()
 	{
 		boc();
-		return;
 	}
 	[SecurityCritical]
 	internal static unsafe int _atexit_helper(delegate*<void> func, uint* __pexit_list_size, void*** __ponexitend_e, void*** __ponexitbegin_e)
