@@ -2766,7 +2766,7 @@ internal partial class Module1
 	{
 		_exit_callback();
 		auc = false;
-		if (aui is true)
+		if (aui)
 		{
 			_cexit();
 			__native_startup_state = default(__enative_startup_state);
@@ -2914,7 +2914,7 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static void bob()
 	{
-		if (boa() is not true)
+		if (!boa())
 		{
 			bnw(new object());
 			auq = 0;
@@ -2949,7 +2949,7 @@ internal partial class Module1
 	internal static bool bof()
 	{
 		var result = false;
-		if (boa() is true)
+		if (boa())
 		{
 			bod();
 			result = true;
@@ -2962,7 +2962,7 @@ internal partial class Module1
 	internal static bool bog()
 	{
 		var result = false;
-		if (boa() is true)
+		if (boa())
 		{
 			boe();
 			result = true;
